@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows;
+using ActionPanel.GUI.ComputerListEditor;
+using ActionPanel.Model;
+using ActionPanel.PluginBase.Interfaces;
+
+namespace ActionPanel.GUI.PingComputer
+{
+    /// <summary>
+    /// Starts one ping thread per computer, up to AppConfig.Instance.MaxPingThreads, and forwards
+    /// each result through PingCompleted.
+    /// </summary>
+    public class PingComputerList
+    {
+        public delegate void PingCompletedHandler(PingResult pingResult);
+        /// <summary>
+        /// This is a plain delegate field rather than an event, so callers may assign it directly
+        /// and replace existing handlers.
+        /// </summary>
+        public PingCompletedHandler PingCompleted;
+        
+        #region Events
+
+        #region StopPingCycleChnagedEvent
+
+        // Create the StopPingCycleChangedEventHandler delegate.
+        public delegate void StopPingCycleChnagedEventHandler(object sender, EventArgs e);
+
+        // Define the StopPingCycleChanged event.
+        public event StopPingCycleChnagedEventHandler StopPingCycleChanged;
+
+        #endregion //StopPingCycleChangedEvent
+
+        #endregion //Events
+
+        #region Feldvariablen
+
+        private int m_maxThreads;
+        private List<PingResult> m_pingResults;
+        private bool m_stopPingCycle;
+        private List<ComputerListItem> m_computers;
+        private IDataAccess m_dataAccess;
+
+        #endregion //Feldvariablen
+
+
+        #region Konstruktoren
+
+        public PingComputerList(List<ComputerListItem> computers, IDataAccess dataAccess)
+        {
+            m_maxThreads = AppConfig.Instance.MaxPingThreads;
+            m_dataAccess = dataAccess;
+            m_computers = computers;
+            m_pingResults = new List<PingResult>();
+
+            StopPingCycleChanged += OnStopPingCycleChanged;
+        }
+
+        #endregion //Konstruktoren
+
+        #region Methoden
+        /// <summary>
+        /// async void: the caller cannot await the cycle or observe its exceptions; StartPingCycle
+        /// shows failures in a message box itself.
+        /// </summary>
+        public async void StartPingCycleAsync()
+        {
+            await Task.Run(() => StartPingCycle());
+        }
+
+        private void StartPingCycle()
+        {
+            try
+            {
+                // Einen Thread für jeden pingbaren Rechner, jedoch maximal "Anzahl der Threads frei zum starten des pings" 
+                int threads = Convert.ToInt32(m_maxThreads);
+
+                // Erzeugen und starten der benötigten Threads
+                // ReSharper disable once RedundantAssignment
+                DoPing[] doPing = new DoPing[threads];
+                Thread[] managedThreads = new Thread[threads];
+
+                // Computers past the thread limit are never pinged; with 5 threads and 8
+                // computers, only the first 5 run.
+                for (var i = 0; i < threads && i < m_computers.Count; i++)
+                {
+                    doPing[i] = new DoPing(m_computers[i], m_dataAccess);
+                    doPing[i].PingCompleted += (result) =>
+                    {
+                        // Raised on the worker thread, so handlers that touch the UI must marshal
+                        // back to the dispatcher.
+                        PingCompleted?.Invoke(result);
+                    };
+
+                    managedThreads[i] = new Thread(doPing[i].Ping);
+                    managedThreads[i].Start();
+                }
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message + "\r\n" + e.StackTrace);
+            }
+        }
+
+        public void InvokeStopPingCycleChanged()
+        {
+            // Event auslösen, falls jemand angemeldet ist:
+            if ((StopPingCycleChanged != null))
+            {
+                EventArgs e = new EventArgs();
+                StopPingCycleChanged(this, e);
+            }
+        }
+
+        /// <summary>
+        /// The constructor subscribes this handler, so StopPingCycleChanged always has at least one
+        /// subscriber.
+        /// </summary>
+        private void OnStopPingCycleChanged(Object sender, EventArgs e)
+        {
+            m_stopPingCycle = false;
+        }
+
+
+        #endregion //Methoden
+
+    }
+}

@@ -1,0 +1,12 @@
+namespace TestPluginManager.ActionManagement
+{
+    /// <summary>
+    /// Holds only an empty private method.
+    /// </summary>
+    class ActionManagerStuff
+    {
+        private void ZeugsFürActionManager()
+        {
+        }
+    }
+}
