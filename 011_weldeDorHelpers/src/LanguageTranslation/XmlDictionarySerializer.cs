@@ -11,8 +11,7 @@ namespace weldeDor.Helpers.LanguageTranslation
     public class XmlDictionarySerializer : IDictionarySerializer
     {
         /// <summary>
-        /// Remembers the last loaded name, so Save goes back to that file and ignores its argument
-        /// afterwards.
+        /// Remembers the last loaded name, so Save without an argument goes back to that file.
         /// </summary>
         private string m_fileName;
 
@@ -52,7 +51,7 @@ namespace weldeDor.Helpers.LanguageTranslation
 
         public void Save<T>(T dict, string fileName = null) where T : IDictionary<string, string>
         {
-            if (string.IsNullOrWhiteSpace(m_fileName))
+            if (!string.IsNullOrWhiteSpace(fileName))
             {
                 m_fileName = fileName;
             }

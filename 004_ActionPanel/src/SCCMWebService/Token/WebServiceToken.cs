@@ -1,7 +1,6 @@
 using System;
 using System.Security.Cryptography;
 using System.Text;
-using FuncLib;
 
 namespace SCCMWebService.Token
 {
@@ -28,7 +27,7 @@ namespace SCCMWebService.Token
             token.Value3 = Get(token.Value1, token.Value2);
             token.Value4 = guid;
 
-            return ActionPanel.Model.PasswordEncryptor.Encrypt(FLibSerialization.SerializeToString(token));
+            return PasswordEncryptor.Encrypt(token.Serialize());
         }
 
         /// <summary>
