@@ -1,0 +1,6 @@
+// Stand-in for Actipro SyntaxEditor, written for this project: maps the XAML namespace that 001's
+// SyntaxEditorDialog.xaml uses onto the stand-in's control namespace.
+using System.Windows.Markup;
+
+[assembly: XmlnsDefinition("http://schemas.actiprosoftware.com/winfx/xaml/syntaxeditor", "ActiproSoftware.Windows.Controls.SyntaxEditor")]
+[assembly: XmlnsPrefix("http://schemas.actiprosoftware.com/winfx/xaml/syntaxeditor", "editor")]
