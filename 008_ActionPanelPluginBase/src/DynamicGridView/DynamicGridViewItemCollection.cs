@@ -1,4 +1,3 @@
-using ActionPanel.Model.DynamicGridView;
 using ActionPanel.PluginBase.BackwardCompatibility;
 using System;
 using System.Collections;

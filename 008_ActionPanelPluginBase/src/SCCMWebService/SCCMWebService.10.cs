@@ -72,7 +72,7 @@ namespace ActionPanel.PluginBase.SCCMWebService {
         [System.Web.Services.Protocols.SoapHeaderAttribute("SCCMSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/sccmwebservice/CreateClient0", RequestElementName="CreateClient0", RequestNamespace="http://localhost/sccmwebservice", ResponseElementName="CreateClient0Response", ResponseNamespace="http://localhost/sccmwebservice", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("CreateClient0Result")]
-        public int CreateClient(string computerName, string osdCollectionID, string macAddress, string biosGuid, ComputerVariable[] variables, out string errorMessage) {
+        public int CreateClient(string computerName, string osdCollectionID, string macAddress, string biosGuid, ComputerVariables[] variables, out string errorMessage) {
             // Invoke uses "CreateClient" because this method has no MessageName. The wire element
             // name CreateClient0 comes from RequestElementName instead. Keep these two separate
             // when editing.
@@ -92,14 +92,14 @@ namespace ActionPanel.PluginBase.SCCMWebService {
         }
         
         /// <remarks/>
-        public void CreateClientAsync(string computerName, string osdCollectionID, string macAddress, string biosGuid, ComputerVariable[] variables) {
+        public void CreateClientAsync(string computerName, string osdCollectionID, string macAddress, string biosGuid, ComputerVariables[] variables) {
             // The overload with userState null forwards here. Both share one
             // CreateClientOperationCompleted delegate.
             this.CreateClientAsync(computerName, osdCollectionID, macAddress, biosGuid, variables, null);
         }
         
         /// <remarks/>
-        public void CreateClientAsync(string computerName, string osdCollectionID, string macAddress, string biosGuid, ComputerVariable[] variables, object userState) {
+        public void CreateClientAsync(string computerName, string osdCollectionID, string macAddress, string biosGuid, ComputerVariables[] variables, object userState) {
             // The delegate is created lazily on the first async call only.
             if ((this.CreateClientOperationCompleted == null)) {
                 this.CreateClientOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateClientOperationCompleted);
@@ -129,7 +129,7 @@ namespace ActionPanel.PluginBase.SCCMWebService {
         [System.Web.Services.Protocols.SoapHeaderAttribute("SCCMSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/sccmwebservice/StartOSDeployment0", RequestElementName="StartOSDeployment0", RequestNamespace="http://localhost/sccmwebservice", ResponseElementName="StartOSDeployment0Response", ResponseNamespace="http://localhost/sccmwebservice", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("StartOSDeployment0Result")]
-        public System.Data.DataSet StartOSDeployment(string osdCollectionID, string[] computers, ComputerVariable[] variables, out System.Data.DataSet importResultSet) {
+        public System.Data.DataSet StartOSDeployment(string osdCollectionID, string[] computers, ComputerVariables[] variables, out System.Data.DataSet importResultSet) {
             // computers and variables are serialized as SOAP arrays. A null array and an empty one
             // may reach the service differently.
             object[] results = this.Invoke("StartOSDeployment", new object[] {
@@ -145,13 +145,13 @@ namespace ActionPanel.PluginBase.SCCMWebService {
         }
         
         /// <remarks/>
-        public void StartOSDeploymentAsync(string osdCollectionID, string[] computers, ComputerVariable[] variables) {
+        public void StartOSDeploymentAsync(string osdCollectionID, string[] computers, ComputerVariables[] variables) {
             // This forwards with a null userState.
             this.StartOSDeploymentAsync(osdCollectionID, computers, variables, null);
         }
         
         /// <remarks/>
-        public void StartOSDeploymentAsync(string osdCollectionID, string[] computers, ComputerVariable[] variables, object userState) {
+        public void StartOSDeploymentAsync(string osdCollectionID, string[] computers, ComputerVariables[] variables, object userState) {
             // The lazily created delegate is shared by all StartOSDeployment async calls on this
             // instance.
             if ((this.StartOSDeploymentOperationCompleted == null)) {
@@ -772,6 +772,13 @@ namespace ActionPanel.PluginBase.SCCMWebService {
                         computerName,
                         process,
                         arguments}, this.StartProcessOperationCompleted, userState);
+        }
+        
+        private void OnStartProcessOperationCompleted(object arg) {
+            if ((this.StartProcessCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.StartProcessCompleted(this, new StartProcessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

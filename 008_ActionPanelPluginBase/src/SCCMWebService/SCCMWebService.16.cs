@@ -558,5 +558,21 @@ namespace ActionPanel.PluginBase.SCCMWebService {
         public void GetSCCMLogFilesAsync(string computerName, string path) {
             this.GetSCCMLogFilesAsync(computerName, path, null);
         }
+        
+        public void GetSCCMLogFilesAsync(string computerName, string path, object userState) {
+            if ((this.GetSCCMLogFilesOperationCompleted == null)) {
+                this.GetSCCMLogFilesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSCCMLogFilesOperationCompleted);
+            }
+            this.InvokeAsync("GetSCCMLogFiles", new object[] {
+                        computerName,
+                        path}, this.GetSCCMLogFilesOperationCompleted, userState);
+        }
+        
+        private void OnGetSCCMLogFilesOperationCompleted(object arg) {
+            if ((this.GetSCCMLogFilesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetSCCMLogFilesCompleted(this, new GetSCCMLogFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -83,7 +83,7 @@ namespace ActionPanel.PluginBase.SCCMWebService {
         [System.Web.Services.Protocols.SoapHeaderAttribute("SCCMSoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/sccmwebservice/ResetComputer0", RequestElementName="ResetComputer0", RequestNamespace="http://localhost/sccmwebservice", ResponseElementName="ResetComputer0Response", ResponseNamespace="http://localhost/sccmwebservice", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("ResetComputer0Result")]
-        public System.Data.DataSet ResetComputer(string osdCollectionID, int[] resourceIDs, ComputerVariable[] variables, bool onlyStandardSoftware, bool resetVariables) {
+        public System.Data.DataSet ResetComputer(string osdCollectionID, int[] resourceIDs, ComputerVariables[] variables, bool onlyStandardSoftware, bool resetVariables) {
             // The order of the five values must follow the ResetComputer signature, because the
             // serializer maps them by position. Swapping onlyStandardSoftware and resetVariables
             // would compile and still send the wrong flags. A null resourceIDs or variables array
@@ -100,12 +100,12 @@ namespace ActionPanel.PluginBase.SCCMWebService {
         }
 
         /// <remarks/>
-        public void ResetComputerAsync(string osdCollectionID, int[] resourceIDs, ComputerVariable[] variables, bool onlyStandardSoftware, bool resetVariables) {
+        public void ResetComputerAsync(string osdCollectionID, int[] resourceIDs, ComputerVariables[] variables, bool onlyStandardSoftware, bool resetVariables) {
             // This forwards with a null userState, so it can overlap with other such calls.
             this.ResetComputerAsync(osdCollectionID, resourceIDs, variables, onlyStandardSoftware, resetVariables, null);
         }
         /// <remarks/>
-        public void ResetComputerAsync(string osdCollectionID, int[] resourceIDs, ComputerVariable[] variables, bool onlyStandardSoftware, bool resetVariables, object userState) {
+        public void ResetComputerAsync(string osdCollectionID, int[] resourceIDs, ComputerVariables[] variables, bool onlyStandardSoftware, bool resetVariables, object userState) {
             // The delegate is created once per proxy instance.
             if ((this.ResetComputerOperationCompleted == null)) {
                 this.ResetComputerOperationCompleted = new System.Threading.SendOrPostCallback(this.OnResetComputerOperationCompleted);
