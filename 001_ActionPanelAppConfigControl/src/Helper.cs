@@ -10,6 +10,7 @@ using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Linq;
 using ActionPanel.AppConfigControl.Properties;
+using ActionPanel.Common;
 using ActionPanel.PluginBase.SCCMWebService;
 using Microsoft.Win32;
 using Newtonsoft.Json;
@@ -20,7 +21,7 @@ namespace ActionPanel.AppConfigControl
 {
 	public static class Helper
 	{
-		public static XElement SettingToXElement(IControlSetting setting)
+		public static XElement SettingToXElement(this IControlSetting setting)
 		{
 			XElement xelement = new XElement("setting");
 			xelement.Add(new XAttribute("name", setting.Name));
@@ -97,7 +98,7 @@ namespace ActionPanel.AppConfigControl
 			Process.Start("PasswordEncryptor.exe");
 		}
 
-		public static IControlSetting XElementToSetting(XElement xElement)
+		public static IControlSetting XElementToSetting(this XElement xElement)
 		{
 			// If the type attribute is missing or does not parse, TryParse leaves the enum at its
 			// default, so it is set to String first.

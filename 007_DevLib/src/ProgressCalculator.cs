@@ -20,7 +20,7 @@ namespace DevLib
 
         /// <summary>
         /// Gets the value.
-        /// If value is higher than maximum then maximum will be fired in addition to PropertyChanged
+        /// If value reaches 100 then MaximumReached will be fired in addition to PropertyChanged
         /// </summary>
         public double Value
         {
@@ -29,8 +29,9 @@ namespace DevLib
             {
                 m_Value = value;
                 OnPropertyChanged("Value");
-                // Raised on every assignment at or above Maximum, not only when first crossing it.
-                if (value >= Maximum)
+                // Value is a percentage, so the end is 100 whatever the step count; raised on every
+                // assignment at or above it, not only when first crossing it.
+                if (value >= 100)
                 {
                     OnMaximumReached();
                 }
@@ -78,12 +79,10 @@ namespace DevLib
                 return 0;
             }
             // One step as a percentage: Maximum 4 adds 25 per call, reaching 100 after four calls.
-            Value += 100 / Maximum;
-            if (Value > 100)
-            {
-                // The overshoot has already been assigned and announced before this clamp.
-                Value = 100;
-            }
+            // The step that reaches 100 assigns exactly 100, also when the sum of the steps misses
+            // or passes it only by rounding (12 steps of 8.33... add up to 99.99...).
+            double next = Value + 100 / Maximum;
+            Value = next > 100 - 1e-9 ? 100 : next;
             return Value;
         }
         /// <summary>

@@ -10,7 +10,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
-using Impersonator;
 using ShareBrowser.Annotations;
 using ShareBrowser.Model;
 using Telerik.Windows;
@@ -419,7 +418,7 @@ public partial class ShareBrowserControl : UserControl, INotifyPropertyChanged {
 
             if (File.Exists(folderPath)) {
                 // we are a file, so
-                folderPath = folderPath.Remove(folderPath.IndexOf(pathParts[pathParts.Length - 1]));
+                folderPath = folderPath.Remove(folderPath.LastIndexOf(pathParts[pathParts.Length - 1]));
             }
 
             if (!Directory.Exists(folderPath) || tvShares.Items.Count <= 0) {

@@ -33,5 +33,18 @@ namespace ActionPanel.Tests
                 Assert.Equal(3, copy.Count);
             }
         }
+
+        [Fact]
+        public void AppDataFile_LivesUnderRootFolderAndDeletes()
+        {
+            AppDataFile file = new AppDataFile("test-" + System.Guid.NewGuid() + ".xml");
+            Assert.Contains(AppDataFile.RootDirectory, file.FullName);
+            Assert.EndsWith(Path.Combine("_current", file.Name), file.FullName);
+            File.WriteAllText(file.FullName, "x");
+            Assert.True(file.Exists());
+            Assert.True(file.Delete());
+            Assert.False(file.Exists());
+            Assert.True(file.Delete());
+        }
     }
 }

@@ -87,7 +87,9 @@ public class ControlDesigner(ILogging logging) : DevLib.Controls.ControlDesigner
                     Name = name,
                     Description = description,
                     IsMandatory = isMandatory,
-                    IsReadOnly = isReadOnly
+                    IsReadOnly = isReadOnly,
+                    Mask = mask,
+                    ValidationRegex = validationRegex
                 };
 
                 // Reset property values if control is disabled

@@ -1,6 +1,7 @@
 using System.Data;
 using System.Data.SqlClient;
 using System.Xml;
+using ActionPanel.PluginBase;
 using DevLib.Controls;
 
 namespace DynamicGuiEditor.Model;

@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Input;
 using System.Xml;
 using System.Xml.Serialization;
+using ActionPanel.PluginBase;
 using ActionPanel.PluginBase.Annotations;
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.Native;
@@ -13,7 +14,6 @@ using DevExpress.Xpf.Grid;
 using DevExpress.Xpf.PropertyGrid;
 using DevLib.Controls;
 using DevLib.Controls.Model;
-using DynamicGuiEditor.Commands;
 using DynamicGuiEditor.Model;
 using DynamicGuiEditor.Views;
 using JsonSerializer = System.Text.Json.JsonSerializer;
@@ -483,7 +483,7 @@ public class MainViewModel : ViewModelBase
 			var xmlElement = new XmlDocument();
 			xmlElement.LoadXml(xml);
 
-			var designer = new ControlDesigner(new Logging());
+			var designer = new Model.ControlDesigner(new Logging());
 			designer.GenerateXMLControls(xmlElement);
 
 			var controls = designer.Controls;
@@ -660,8 +660,8 @@ public class MainViewModel : ViewModelBase
 	{
 		Items.Add(new DxmlControlBase
 		{
-			Name = GetName(XMLControlTypes.DateTimePicker),
-			Type = XMLControlTypes.DateTimePicker
+			Name = GetName(XMLControlTypes.DateTime),
+			Type = XMLControlTypes.DateTime
 		});
 	}
 

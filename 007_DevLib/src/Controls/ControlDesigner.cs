@@ -7,7 +7,7 @@ using System.Windows;
 using System.Windows.Controls;
 using ActionPanel.PluginBase.Enums;
 using ActionPanel.PluginBase.Interfaces;
-using FuncLib;
+using ActionPanel.PluginBase;
 using Telerik.Windows;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.MaskedInput;

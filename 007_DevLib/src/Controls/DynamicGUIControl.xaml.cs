@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Xml;
 using ActionPanel.PluginBase.Interfaces;
-using FuncLib;
 
 namespace DevLib.Controls
 {

@@ -7,7 +7,7 @@ namespace DevLib.Controls
     /// <summary>
     /// Inverts the sign of a double value.
     /// </summary>
-    [ValueConversion(typeof(int), typeof(int))]
+    [ValueConversion(typeof(double), typeof(double))]
     public class InvertSignConverter : IValueConverter
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace DevLib.Controls
         None,
         TextBox,
         ComboBox,
-        DateTime
+        DateTime,
+        CheckBox
     }
 }

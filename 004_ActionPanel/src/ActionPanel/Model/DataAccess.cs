@@ -19,13 +19,15 @@ using ActionPanel.PluginBase.Interfaces;
 using ActionPanel.PluginBase.Items;
 using ActionPanel.PluginBase.SCCMWebService;
 using FuncLib;
-using ActionPanel.PluginBase.SCCMWebService.Token;
+using SCCMWebService.Token;
 using ActionPanel.Model.LanguageManagement;
 using SqlDbType = ActionPanel.PluginBase.SCCMWebService.SqlDbType;
 using ParameterDirection = ActionPanel.PluginBase.SCCMWebService.ParameterDirection;
 
 namespace ActionPanel.Model
 {
+    using SCCMWebService = ActionPanel.PluginBase.SCCMWebService.SCCMWebService;
+
     public class DataAccess : IDataAccess
     {
         public AppConfig AppConfig { get; }
@@ -284,7 +286,7 @@ namespace ActionPanel.Model
             catch (Exception exc)
             {
                 Exception = exc;
-                Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Fatal);
+                Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Error);
                 return false;
             }
         }
@@ -308,7 +310,7 @@ namespace ActionPanel.Model
             // The "##.##" format prints nothing before the point for values under one second; for
             // example, 0.25 becomes ".25".
             var strSec = ((decimal)dblSec).ToString("##.##");
-            Logging.LogEvent(methodHandle, $"{strSec} seconds ellapsed at '{position}'", FLibErrorLevels.Debug);
+            Logging.LogEvent(methodHandle, $"{strSec} seconds ellapsed at '{position}'", FLibErrorLevels.Information);
         }
 
         #endregion private helper
@@ -351,7 +353,7 @@ namespace ActionPanel.Model
             }
             catch (Exception exc)
             {
-                Logging.LogEvent(methodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Fatal);
+                Logging.LogEvent(methodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Error);
             }
 
             // Clone copies only the schema. Rows are copied below, up to maxItems, so the caller
@@ -379,7 +381,7 @@ namespace ActionPanel.Model
             }
             catch (Exception exc)
             {
-                Logging.LogEvent(methodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Fatal);
+                Logging.LogEvent(methodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Error);
             }
 
             DataSet newDataSet = new DataSet();
@@ -530,12 +532,12 @@ namespace ActionPanel.Model
             }
             catch (NoColumnsException exc)
             {
-                Logging.LogEvent(methodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Fatal);
+                Logging.LogEvent(methodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Error);
                 throw;
             }
             catch (NoRowsException exc)
             {
-                Logging.LogEvent(methodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Fatal);
+                Logging.LogEvent(methodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Error);
                 throw;
             }
             catch (Exception exc)
@@ -544,7 +546,7 @@ namespace ActionPanel.Model
                 // to an empty collection, so a later "!!CACHE!!" call does not return stale data.
                 ComputerColumns = new DynamicColumns(new Dictionary<string, Type> { { "Name", typeof(string) } });
                 m_cachedComputerItems = new DynamicGridViewItemCollection<ComputerItem>((IDictionary<string, string>)null, null, null);
-                Logging.LogEvent(methodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Fatal);
+                Logging.LogEvent(methodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Error);
 
                 return new List<ComputerItem>();
             }
@@ -599,9 +601,9 @@ namespace ActionPanel.Model
                             var userData = (IDictionary<string, object>)userItem.Data;
                             foreach (var keyVal in UserColumns.Columns)
                             {
-                                // Only names present in the first table are copied. Columns that
-                                // exist only in later tables stay unset on the item.
-                                if (rawDataSet.Tables[0].Columns.Contains(keyVal.Key))
+                                // Only names present in the row's own table are copied. Columns
+                                // that this table lacks stay unset on the item.
+                                if (row.Table.Columns.Contains(keyVal.Key))
                                 {
                                     if (String.IsNullOrEmpty(row[keyVal.Key].ToString()))
                                     {
@@ -619,7 +621,7 @@ namespace ActionPanel.Model
                         }
                         catch (Exception exc)
                         {
-                            Logging.LogEvent(methodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Fatal);
+                            Logging.LogEvent(methodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Error);
                         }
                     }
                 }
@@ -635,7 +637,7 @@ namespace ActionPanel.Model
             {
                 UserColumns = new DynamicColumns(new Dictionary<string, Type> { { "Name", typeof(string) } });
                 m_cachedUserItems = new List<UserItem>();
-                Logging.LogEvent(methodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Fatal);
+                Logging.LogEvent(methodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Error);
 
                 return new List<UserItem>();
             }
@@ -750,7 +752,7 @@ namespace ActionPanel.Model
             }
             catch (Exception exc)
             {
-                Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Fatal);
+                Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Error);
                 return false;
             }
         }
@@ -771,7 +773,7 @@ namespace ActionPanel.Model
             }
             catch (Exception exc)
             {
-                Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Fatal);
+                Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Error);
                 return false;
             }
         }
@@ -804,7 +806,7 @@ namespace ActionPanel.Model
             }
             catch (Exception exc)
             {
-                Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Fatal);
+                Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Error);
                 return false;
             }
         }
@@ -835,7 +837,7 @@ namespace ActionPanel.Model
             }
             catch (Exception exc)
             {
-                Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Fatal);
+                Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Error);
                 return false;
             }
         }
@@ -854,7 +856,7 @@ namespace ActionPanel.Model
             }
             catch (Exception exc)
             {
-                Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Fatal);
+                Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Error);
                 return false;
             }
         }
@@ -873,7 +875,7 @@ namespace ActionPanel.Model
             }
             catch (Exception exc)
             {
-                Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Fatal);
+                Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, exc.StackTrace, FLibErrorLevels.Error);
                 return false;
             }
         }

@@ -189,7 +189,7 @@ namespace DevLib.Controls.Model {
                         return;
                     }
 
-                    TargetItem = TargetItemInstance?.Name;
+                    TargetItem = value;
                 }
                 else {
                     if (value == TargetItem) {

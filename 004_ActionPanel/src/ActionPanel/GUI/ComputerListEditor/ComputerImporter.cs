@@ -68,7 +68,7 @@ namespace ActionPanel.GUI.ComputerListEditor
             }
             catch (Exception e)
             {
-                m_logging.LogEvent(curMB, e.Message, e.StackTrace, PluginBase.Enums.FLibErrorLevels.FLIB_ERRORLEVEL_ERROR);
+                m_logging.LogEvent(curMB, e.Message, e.StackTrace, PluginBase.Enums.FLibErrorLevels.Error);
                 return;
             }
         }
@@ -112,7 +112,7 @@ namespace ActionPanel.GUI.ComputerListEditor
             }
             catch (Exception exc)
             {
-                m_logging.LogEvent(curMB, exc.Message, exc.StackTrace, PluginBase.Enums.FLibErrorLevels.FLIB_ERRORLEVEL_ERROR);
+                m_logging.LogEvent(curMB, exc.Message, exc.StackTrace, PluginBase.Enums.FLibErrorLevels.Error);
                 return;
             }
         }

@@ -263,7 +263,7 @@ namespace ActionPanel.GUI.ComputerListEditor
             }
             catch (Exception exc)
             {
-                m_dataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, FLibErrorLevels.FLIB_ERRORLEVEL_ERROR);
+                m_dataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, FLibErrorLevels.Error);
                 throw;
             }
         }
@@ -350,7 +350,7 @@ namespace ActionPanel.GUI.ComputerListEditor
             }
             catch (Exception exc)
             {
-                m_dataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, FLibErrorLevels.FLIB_ERRORLEVEL_ERROR);
+                m_dataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, exc.Message, FLibErrorLevels.Error);
                 throw;
             }
         }

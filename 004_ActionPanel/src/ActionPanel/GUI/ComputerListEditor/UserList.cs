@@ -1,6 +1,5 @@
 using ActionPanel.Model.ComputerListEditor;
 using ActionPanel.PluginBase.Interfaces;
-using ActionPanel.PluginBase.Interfaces.Logic;
 using weldeDor.Helpers;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using ActionPanel.Model.GroupMembership;
 using System.Windows.Media.Imaging;
 
 namespace ActionPanel.Model.ActionManagement

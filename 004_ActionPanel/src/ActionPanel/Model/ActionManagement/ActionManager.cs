@@ -110,13 +110,13 @@ namespace ActionPanel.Model.ActionManagement
             m_dragActionStarted = true;
             if (CurrentSelectedFunctionGroup?.Items == null)
             {
-                ActionPanel.DataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, "CurrentSelectedFunctionGroup is null!", FLibErrorLevels.FLIB_LEVEL_SEVERE);
+                ActionPanel.DataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, "CurrentSelectedFunctionGroup is null!", FLibErrorLevels.Error);
                 return;
             }
 
             if (CurrentSelectedFunctionGroup.Items.Count == 0)
             {
-                ActionPanel.DataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, "No items selected while dragging.", FLibErrorLevels.FLIB_LEVEL_ERROR);
+                ActionPanel.DataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, "No items selected while dragging.", FLibErrorLevels.Error);
                 return;
             }
 
@@ -150,13 +150,13 @@ namespace ActionPanel.Model.ActionManagement
             m_dragActionStarted = false;
             if (CurrentSelectedFunctionGroup?.Items == null)
             {
-                ActionPanel.DataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, "CurrentSelectedFunctionGroup is null!", FLibErrorLevels.FLIB_LEVEL_SEVERE);
+                ActionPanel.DataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, "CurrentSelectedFunctionGroup is null!", FLibErrorLevels.Error);
                 return;
             }
 
             if (CurrentSelectedFunctionGroup.Items.Count == 0)
             {
-                ActionPanel.DataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, "No items selected while dragging.", FLibErrorLevels.FLIB_LEVEL_ERROR);
+                ActionPanel.DataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, "No items selected while dragging.", FLibErrorLevels.Error);
                 return;
             }
 
@@ -217,12 +217,12 @@ namespace ActionPanel.Model.ActionManagement
                         if (Helper.TryParseVersion(item.MinVersion))
                             minVersion = new Version(item.MinVersion);
                         else
-                            ActionPanel.DataAccess.Logging.LogEvent(CurrentMethod, "The min version is not correct. Version = " + item.MinVersion, FLibErrorLevels.FLIB_LEVEL_ERROR);
+                            ActionPanel.DataAccess.Logging.LogEvent(CurrentMethod, "The min version is not correct. Version = " + item.MinVersion, FLibErrorLevels.Error);
                     if (item.MaxVersion != "unknown")
                         if (Helper.TryParseVersion(item.MaxVersion))
                             maxVersion = new Version(item.MaxVersion);
                         else
-                            ActionPanel.DataAccess.Logging.LogEvent(CurrentMethod, "The max version is not correct. Version = " + item.MaxVersion, FLibErrorLevels.FLIB_LEVEL_ERROR);
+                            ActionPanel.DataAccess.Logging.LogEvent(CurrentMethod, "The max version is not correct. Version = " + item.MaxVersion, FLibErrorLevels.Error);
 
                     if (minVersion != null && maxVersion != null)
                     {
@@ -232,7 +232,7 @@ namespace ActionPanel.Model.ActionManagement
                             break;
                         }
                         msg = $"Version for ActionReference does not fit to the OSVersion. MinVersion = {minVersion}    MaxVersion = {maxVersion}    OSVersion = {currentOSVersion}";
-                        ActionPanel.DataAccess.Logging.LogEvent(CurrentMethod, msg, FLibErrorLevels.FLIB_LEVEL_ERROR);
+                        ActionPanel.DataAccess.Logging.LogEvent(CurrentMethod, msg, FLibErrorLevels.Error);
                     }
                     else if (minVersion != null)
                     {
@@ -242,7 +242,7 @@ namespace ActionPanel.Model.ActionManagement
                             break;
                         }
                         msg = $"Version for ActionReference does not fit to the OSVersion. MinVersion = {minVersion}    MaxVersion = {maxVersion}    OSVersion = {currentOSVersion}";
-                        ActionPanel.DataAccess.Logging.LogEvent(CurrentMethod, msg, FLibErrorLevels.FLIB_LEVEL_ERROR);
+                        ActionPanel.DataAccess.Logging.LogEvent(CurrentMethod, msg, FLibErrorLevels.Error);
                     }
                     else if (maxVersion != null)
                     {
@@ -252,11 +252,11 @@ namespace ActionPanel.Model.ActionManagement
                             break;
                         }
                         msg = $"Version for ActionReference does not fit to the OSVersion. MinVersion = {minVersion}    MaxVersion = {maxVersion}    OSVersion = {currentOSVersion}";
-                        ActionPanel.DataAccess.Logging.LogEvent(CurrentMethod, msg, FLibErrorLevels.FLIB_LEVEL_ERROR);
+                        ActionPanel.DataAccess.Logging.LogEvent(CurrentMethod, msg, FLibErrorLevels.Error);
                     }
                     else
                     {
-                        ActionPanel.DataAccess.Logging.LogEvent(CurrentMethod, $"One of the version numbers is not correct. MinVersion={minVersion} MaxVersion={maxVersion}", FLibErrorLevels.FLIB_LEVEL_SEVERE);
+                        ActionPanel.DataAccess.Logging.LogEvent(CurrentMethod, $"One of the version numbers is not correct. MinVersion={minVersion} MaxVersion={maxVersion}", FLibErrorLevels.Error);
                     }
                 }
 
@@ -269,7 +269,7 @@ namespace ActionPanel.Model.ActionManagement
             }
             catch (Exception ex)
             {
-                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.FLIB_LEVEL_SEVERE);
+                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.Error);
                 throw;
             }
         }
@@ -353,7 +353,7 @@ namespace ActionPanel.Model.ActionManagement
             }
             catch (Exception ex)
             {
-                LogEvent(CurrentMethod, ex.Message, ex.StackTrace, FLibErrorLevels.FLIB_LEVEL_SEVERE);
+                LogEvent(CurrentMethod, ex.Message, ex.StackTrace, FLibErrorLevels.Error);
                 throw;
             }
             return true;
@@ -452,7 +452,7 @@ namespace ActionPanel.Model.ActionManagement
 
             if (appConfigType.GetConstructor(Type.EmptyTypes) == null)
             {
-                m_logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, "No parameterless constructor found for class of type AppConfigBase in plugin assembly " + plugin.GetType().Name + ".", FLibErrorLevels.FLIB_LEVEL_ERROR);
+                m_logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, "No parameterless constructor found for class of type AppConfigBase in plugin assembly " + plugin.GetType().Name + ".", FLibErrorLevels.Error);
                 return null;
             }
 
@@ -478,10 +478,10 @@ namespace ActionPanel.Model.ActionManagement
                 type = "Query";
             else if (e.Property.Name.ToLower().EndsWith("regex"))
                 type = "Regex";
-            else if (e.Property.Name.ToLower().EndsWith("xml"))
-                type = "Xml";
             else if (e.Property.Name.ToLower().EndsWith("dxml"))
                 type = "Dxml";
+            else if (e.Property.Name.ToLower().EndsWith("xml"))
+                type = "Xml";
 
             ApplicationVariable newVariable = new ApplicationVariable();
             newVariable.Name = e.Property.Name;
@@ -569,7 +569,7 @@ namespace ActionPanel.Model.ActionManagement
             if (action.SelectedComputer == ActionReference.eSelectedComputer.SingleWithPing)
             {
                 // set status bar
-                SetStatusBar?.Invoke(string.Format("Ping '{0}' ...", computers.FirstOrDefault()), FLibErrorLevels.FLIB_LEVEL_INFO);
+                SetStatusBar?.Invoke(string.Format("Ping '{0}' ...", computers.FirstOrDefault()), FLibErrorLevels.Information);
                 action.IsLoading = true;
                 Mouse.OverrideCursor = Cursors.AppStarting;
                 var computerName = computers.FirstOrDefault()?.Name;
@@ -585,12 +585,12 @@ namespace ActionPanel.Model.ActionManagement
                 {
                     var str = m_languageTranslater.Translate("PING_FAILED_MESSAGE", false).Replace("{0}", computerName);
                     // set status bar
-                    SetStatusBar?.Invoke(str, FLibErrorLevels.FLIB_LEVEL_ERROR);
+                    SetStatusBar?.Invoke(str, FLibErrorLevels.Error);
                     return false;
                 }
                 var msg = m_languageTranslater.Translate("PING_SUCCEEDED_MESSAGE", false).Replace("{0}", computerName);
                 // set status bar
-                SetStatusBar?.Invoke(msg, FLibErrorLevels.FLIB_LEVEL_INFO);
+                SetStatusBar?.Invoke(msg, FLibErrorLevels.Information);
             }
             return true;
         }
@@ -598,23 +598,23 @@ namespace ActionPanel.Model.ActionManagement
         private async Task<bool> PingAsync(string computerName)
         {
             // The value -1 is only a placeholder until the ping returns. Any exception becomes
-            // UNKNOWN, and every result other than STATUS_OK counts as failed.
+            // InternalError, and every result other than Success counts as failed.
             PingErrorCodes result = unchecked((PingErrorCodes)(-1));
             var stopwatch = Stopwatch.StartNew();
             try
             {
-                m_logging.LogEvent("Ping", "Ping started ...", "", FLibErrorLevels.FLIB_LEVEL_INFO);
+                m_logging.LogEvent("Ping", "Ping started ...", "", FLibErrorLevels.Information);
                 // The ping runs on a worker thread, so the UI thread stays free while it waits.
                 result = (PingErrorCodes)await Task.Run(() => (PingErrorCodes)m_dataAccess.Ping(computerName));
                 stopwatch.Stop();
-                m_logging.LogEvent("Ping", string.Format("Ping ended after {0} ms.", stopwatch.ElapsedMilliseconds), "", FLibErrorLevels.FLIB_LEVEL_INFO);
+                m_logging.LogEvent("Ping", string.Format("Ping ended after {0} ms.", stopwatch.ElapsedMilliseconds), "", FLibErrorLevels.Information);
                 stopwatch = null;
             }
             catch (Exception)
             {
-                result = PingErrorCodes.UNKNOWN;
+                result = PingErrorCodes.InternalError;
             }
-            if (result != PingErrorCodes.STATUS_OK)
+            if (result != PingErrorCodes.Success)
                 return false;
             return true;
         }
@@ -628,15 +628,15 @@ namespace ActionPanel.Model.ActionManagement
             var stopwatch = Stopwatch.StartNew();
             try
             {
-                m_logging.LogEvent("Ping", "Ping started ...", "", FLibErrorLevels.FLIB_LEVEL_INFO);
+                m_logging.LogEvent("Ping", "Ping started ...", "", FLibErrorLevels.Information);
                 result = (PingErrorCodes)m_dataAccess.Ping(computerName);
-                m_logging.LogEvent("Ping", string.Format("Ping ended after {0} ms.", stopwatch.ElapsedMilliseconds), "", FLibErrorLevels.FLIB_LEVEL_INFO);
+                m_logging.LogEvent("Ping", string.Format("Ping ended after {0} ms.", stopwatch.ElapsedMilliseconds), "", FLibErrorLevels.Information);
             }
             catch (Exception)
             {
-                result = PingErrorCodes.UNKNOWN;
+                result = PingErrorCodes.InternalError;
             }
-            if (result == PingErrorCodes.STATUS_OK)
+            if (result == PingErrorCodes.Success)
                 return true;
             MessageBox.Show($"{m_languageTranslater.Translate("COMPUTER_NOT_REACHABLE", false)}\r\n{computerName}", m_languageTranslater.Translate("PING_REQUEST", false), MessageBoxButton.OK);
             return false;
@@ -696,7 +696,7 @@ namespace ActionPanel.Model.ActionManagement
             }
             catch (Exception ex)
             {
-                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.FLIB_LEVEL_SEVERE);
+                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.Error);
                 throw;
             }
         }
@@ -712,7 +712,7 @@ namespace ActionPanel.Model.ActionManagement
             }
             catch (Exception ex)
             {
-                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.FLIB_LEVEL_SEVERE);
+                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.Error);
                 throw;
             }
         }
@@ -738,7 +738,7 @@ namespace ActionPanel.Model.ActionManagement
             }
             catch (Exception ex)
             {
-                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.FLIB_LEVEL_SEVERE);
+                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.Error);
                 throw;
             }
         }
@@ -757,7 +757,7 @@ namespace ActionPanel.Model.ActionManagement
                 securityModeAttribute.Value = EnableSecurity.ToString();
                 doc.DocumentElement.Attributes.Append(securityModeAttribute);
 
-                FLibXML.XMLNodeAdd(ref doc, "/ControlPanelConfig", "FunctionGroups", FLibXML.FLibXMLModes.FLIB_XML_MODE_UNIQUE);
+                FLibXML.XMLNodeAdd(ref doc, "/ControlPanelConfig", "FunctionGroups", FLibXML.FLibXMLModes.Append);
                 // XPath positions start at 1. groupPosition keeps counting through the context
                 // groups because they are siblings of the normal groups. For example, three normal
                 // groups put the first context group at FunctionGroup[4].
@@ -766,16 +766,16 @@ namespace ActionPanel.Model.ActionManagement
                 foreach (var group in FunctionGroups.Where(g => !g.IsContextGroup))
                 {
                     var groupAttributes = GetFunctionGroupXmlAttributes(group);
-                    FLibXML.XMLNodeAdd(ref doc, $"/ControlPanelConfig/FunctionGroups", "FunctionGroup", groupAttributes, FLibXML.FLibXMLModes.FLIB_XML_MODE_UNIQUE);
-                    FLibXML.XMLNodeAdd(ref doc, $"/ControlPanelConfig/FunctionGroups/FunctionGroup[{groupPosition}]", "Actions", FLibXML.FLibXMLModes.FLIB_XML_MODE_UNIQUE);
+                    FLibXML.XMLNodeAdd(ref doc, $"/ControlPanelConfig/FunctionGroups", "FunctionGroup", groupAttributes, FLibXML.FLibXMLModes.Append);
+                    FLibXML.XMLNodeAdd(ref doc, $"/ControlPanelConfig/FunctionGroups/FunctionGroup[{groupPosition}]", "Actions", FLibXML.FLibXMLModes.Append);
                     foreach (var action in group.Items.Cast<Action>())
                     {
                         var actionAttributes = GetActionXmlAttributes(action);
-                        FLibXML.XMLNodeAdd(ref doc, $"/ControlPanelConfig/FunctionGroups/FunctionGroup[{groupPosition}]/Actions", "Action", actionAttributes, FLibXML.FLibXMLModes.FLIB_XML_MODE_UNIQUE);
+                        FLibXML.XMLNodeAdd(ref doc, $"/ControlPanelConfig/FunctionGroups/FunctionGroup[{groupPosition}]/Actions", "Action", actionAttributes, FLibXML.FLibXMLModes.Append);
                         foreach (var reference in action.Items.Cast<ActionReference>())
                         {
                             var referenceAttributes = GetReferenceXmlAttributes(reference);
-                            FLibXML.XMLNodeAdd(ref doc, $"/ControlPanelConfig/FunctionGroups/FunctionGroup[{groupPosition}]/Actions/Action[{actPosition}]", "Reference", referenceAttributes, FLibXML.FLibXMLModes.FLIB_XML_MODE_UNIQUE);
+                            FLibXML.XMLNodeAdd(ref doc, $"/ControlPanelConfig/FunctionGroups/FunctionGroup[{groupPosition}]/Actions/Action[{actPosition}]", "Reference", referenceAttributes, FLibXML.FLibXMLModes.Append);
                         }
                         actPosition++;
                     }
@@ -785,19 +785,19 @@ namespace ActionPanel.Model.ActionManagement
                     groupPosition++;
                 }
                 actPosition = 1;
-                foreach (var group in ContextGroups)
+                foreach (var group in FunctionGroups.Where(g => g.IsContextGroup))
                 {
                     var groupAttributes = GetFunctionGroupXmlAttributes(group, true);
-                    FLibXML.XMLNodeAdd(ref doc, $"/ControlPanelConfig/FunctionGroups", "FunctionGroup", groupAttributes, FLibXML.FLibXMLModes.FLIB_XML_MODE_UNIQUE);
-                    FLibXML.XMLNodeAdd(ref doc, $"/ControlPanelConfig/FunctionGroups/FunctionGroup[{groupPosition}]", "Actions", FLibXML.FLibXMLModes.FLIB_XML_MODE_UNIQUE);
+                    FLibXML.XMLNodeAdd(ref doc, $"/ControlPanelConfig/FunctionGroups", "FunctionGroup", groupAttributes, FLibXML.FLibXMLModes.Append);
+                    FLibXML.XMLNodeAdd(ref doc, $"/ControlPanelConfig/FunctionGroups/FunctionGroup[{groupPosition}]", "Actions", FLibXML.FLibXMLModes.Append);
                     foreach (var action in group.Items.Cast<Action>())
                     {
                         var actionAttributes = GetActionXmlAttributes(action);
-                        FLibXML.XMLNodeAdd(ref doc, $"/ControlPanelConfig/FunctionGroups/FunctionGroup[{groupPosition}]/Actions", "Action", actionAttributes, FLibXML.FLibXMLModes.FLIB_XML_MODE_UNIQUE);
+                        FLibXML.XMLNodeAdd(ref doc, $"/ControlPanelConfig/FunctionGroups/FunctionGroup[{groupPosition}]/Actions", "Action", actionAttributes, FLibXML.FLibXMLModes.Append);
                         foreach (var reference in action.Items.Cast<ActionReference>())
                         {
                             var referenceAttributes = GetReferenceXmlAttributes(reference);
-                            FLibXML.XMLNodeAdd(ref doc, $"/ControlPanelConfig/FunctionGroups/FunctionGroup[{groupPosition}]/Actions/Action[{actPosition}]", "Reference", referenceAttributes, FLibXML.FLibXMLModes.FLIB_XML_MODE_UNIQUE);
+                            FLibXML.XMLNodeAdd(ref doc, $"/ControlPanelConfig/FunctionGroups/FunctionGroup[{groupPosition}]/Actions/Action[{actPosition}]", "Reference", referenceAttributes, FLibXML.FLibXMLModes.Append);
                         }
                         actPosition++;
                     }
@@ -808,7 +808,7 @@ namespace ActionPanel.Model.ActionManagement
             }
             catch (Exception ex)
             {
-                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.FLIB_LEVEL_SEVERE);
+                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.Error);
                 return null;
             }
         }
@@ -829,7 +829,7 @@ namespace ActionPanel.Model.ActionManagement
             }
             catch (Exception ex)
             {
-                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.FLIB_LEVEL_SEVERE);
+                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.Error);
                 throw;
             }
         }
@@ -858,7 +858,7 @@ namespace ActionPanel.Model.ActionManagement
             }
             catch (Exception ex)
             {
-                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.FLIB_LEVEL_SEVERE);
+                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.Error);
                 throw;
             }
         }
@@ -869,18 +869,18 @@ namespace ActionPanel.Model.ActionManagement
             {
                 return new[]
                 {
-                    $"Argument={reference.Argument?.Replace("=", "&equal;")}",
-                    $"Function={reference.Function?.Replace("=", "&equal;")}",
-                    $"FunctionParameter={reference.Parameter?.Replace("=", "&equal;")}",
+                    $"Argument={FLibXML.EscapeAttributeValue(reference.Argument ?? "")}",
+                    $"Function={FLibXML.EscapeAttributeValue(reference.Function ?? "")}",
+                    $"FunctionParameter={FLibXML.EscapeAttributeValue(reference.Parameter ?? "")}",
                     $"Assembly={reference.Assembly}",
-                    $"RequiredDirectory={reference.RequiredDirectory?.Replace("=", "&equal;")}",
+                    $"RequiredDirectory={FLibXML.EscapeAttributeValue(reference.RequiredDirectory ?? "")}",
                     $"MinVersion={reference.MinVersion}",
                     $"MaxVersion={reference.MaxVersion}"
                 };
             }
             catch (Exception ex)
             {
-                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.FLIB_LEVEL_SEVERE);
+                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.Error);
                 throw;
             }
         }
@@ -925,7 +925,7 @@ namespace ActionPanel.Model.ActionManagement
 
                         foreach (Exception ex in fg.Exceptions)
                             this.ActionPanel.DataAccess.Logging.WriteLog(ex.InnerException.Message, ex.StackTrace,
-                                FLibErrorLevels.FLIB_LEVEL_SEVERE);
+                                FLibErrorLevels.Error);
 
                         // Context groups are listed only in admin mode, but they still advance
                         // position.
@@ -944,7 +944,7 @@ namespace ActionPanel.Model.ActionManagement
             }
             catch (Exception ex)
             {
-                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.FLIB_LEVEL_SEVERE);
+                LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.Error);
                 throw;
             }
         }

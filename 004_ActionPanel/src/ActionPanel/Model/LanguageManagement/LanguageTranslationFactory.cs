@@ -148,8 +148,8 @@ namespace ActionPanel.Model.LanguageManagement
                     }
 
                     // Add the specific translation if it not already exists
-                    if (lt0 != null && !lt0.Translations.ContainsKey(row["KeyName"].ToString()))
-                        lt0.Translations.Add(row["KeyName"].ToString(), value);
+                    if (lt0 != null && !lt0.Translations.ContainsKey(row["KeyName"].ToString().ToUpper()))
+                        lt0.Translations.Add(row["KeyName"].ToString().ToUpper(), value);
                 }
             }
             catch (Exception ex)
@@ -160,7 +160,7 @@ namespace ActionPanel.Model.LanguageManagement
 
         private static void LanguageTranslate_OnMissingTranslation(object sender, PluginBase.EventArgs.MissingTranslationEventArgs e)
         {
-            m_logging.WriteLog("Missing translations for component: " + e.Component + " key: " + e.Key, "", FLibErrorLevels.FLIB_ERROR_LEVEL_ERROR);
+            m_logging.WriteLog("Missing translations for component: " + e.Component + " key: " + e.Key, "", FLibErrorLevels.Error);
         }
     }
 }

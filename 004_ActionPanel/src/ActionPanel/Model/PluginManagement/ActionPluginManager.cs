@@ -53,13 +53,13 @@ namespace ActionPanel.Model.PluginManagement
                         var plugin = Path.GetFileNameWithoutExtension(availableFile);
                         names.Add(plugin);
                     } catch (Exception ex) {
-                        m_logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, FLibErrorLevels.FLIB_ERROR_LEVEL_ERROR);
+                        m_logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, FLibErrorLevels.Error);
                     }
                 }
 
                 AvailablePlugins = new ReadOnlyCollection<string>(names);
             } catch (Exception ex) {
-                m_logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, FLibErrorLevels.FLIB_ERROR_LEVEL_ALERT);
+                m_logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, ex.Message, FLibErrorLevels.Warning);
             }
         }
 
@@ -94,8 +94,8 @@ namespace ActionPanel.Model.PluginManagement
                 if (type == null)
                     throw new Exception("Plugin interface not found!");
             } catch (ReflectionTypeLoadException rtle) {
-                LogEvent(MethodHandle, rtle.Message, rtle.StackTrace, FLibErrorLevels.FLIB_ERROR_LEVEL_ALERT);
-                LogEvent(MethodHandle, string.Join("\n", rtle.LoaderExceptions.Select(exception => exception.Message)), rtle.StackTrace, FLibErrorLevels.FLIB_ERROR_LEVEL_ALERT);
+                LogEvent(MethodHandle, rtle.Message, rtle.StackTrace, FLibErrorLevels.Warning);
+                LogEvent(MethodHandle, string.Join("\n", rtle.LoaderExceptions.Select(exception => exception.Message)), rtle.StackTrace, FLibErrorLevels.Warning);
                 
                 // Remove the first loaded assembly
                 if (Assemblies.ContainsKey(assemblyName))
@@ -111,7 +111,7 @@ namespace ActionPanel.Model.PluginManagement
 
                 Assemblies.Add(assemblyName, pluginAssembly);
             } catch (Exception ex) {
-                LogEvent(MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.FLIB_ERROR_LEVEL_ALERT);
+                LogEvent(MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.Warning);
                 return false;
             }
 

@@ -85,7 +85,7 @@ namespace ActionPanel.Model.PluginManagement
                             IsolatedStorageHelper.XmlDeserialize(sr, out m_pluginVersionConfigLocal);
                         }
                     } catch (Exception ex) {
-                        dataAccess.Logging.LogEvent(MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.FLIB_ERROR_LEVEL_ALERT);
+                        dataAccess.Logging.LogEvent(MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.Warning);
                         
                         File.Delete(m_pluginVersionConfigFile);
                         m_pluginVersionConfigLocal  = new List<PluginVersionConfig>();
@@ -96,7 +96,7 @@ namespace ActionPanel.Model.PluginManagement
                     Save();
                 }
             } catch (Exception ex) {
-                dataAccess.Logging.LogEvent(MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.FLIB_ERROR_LEVEL_ALERT);
+                dataAccess.Logging.LogEvent(MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.Warning);
                 throw;
             }
         }
@@ -117,7 +117,7 @@ namespace ActionPanel.Model.PluginManagement
 
         private PluginVersionConfig GetLocalPluginVersion(string assembly)
         {
-            return m_pluginVersionConfigLocal.FirstOrDefault(config => config.Name == assembly);
+            return m_pluginVersionConfigLocal.FirstOrDefault(config => config.Name.ToUpper() == assembly.ToUpper());
         }
 
         private PluginVersionConfig GetRemotePluginVersion(string assembly)
@@ -149,12 +149,12 @@ namespace ActionPanel.Model.PluginManagement
                     AddPluginVersion(strAssembly, version, DateTime.Now);
                 }
             } catch (Exception ex) {
-                m_dataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, $"Error while loading assembly: '{strAssembly}'.\r\n" + ex.Message, ex.StackTrace, FLibErrorLevels.FLIB_ERROR_LEVEL_ALERT);
+                m_dataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, $"Error while loading assembly: '{strAssembly}'.\r\n" + ex.Message, ex.StackTrace, FLibErrorLevels.Warning);
 
                 // Fallback: Reload plugin from web server if it is known locally
                 try {
                     if (ExistsLocal(strAssembly)) {
-                        m_dataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, "Initiating fallback - Reloading plugin from web server...", FLibErrorLevels.FLIB_ERROR_LEVEL_INFO);
+                        m_dataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, "Initiating fallback - Reloading plugin from web server...", FLibErrorLevels.Information);
 
                         assembly = LoadAssembly(DataAccess.WebAccess.AssemblyPath.ToString(), strAssembly, out var version, true);
                         UpdatePluginVersion(strAssembly, version, DateTime.Now);
@@ -162,7 +162,7 @@ namespace ActionPanel.Model.PluginManagement
                         throw new Exception($"Plugin doesn't exist in local path: '{m_pluginVersionConfigPath}'.");
                     }
                 } catch (Exception e) {
-                    m_dataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, "Fallback failed.\r\n" + e.Message, e.StackTrace, FLibErrorLevels.FLIB_ERROR_LEVEL_ALERT);
+                    m_dataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, "Fallback failed.\r\n" + e.Message, e.StackTrace, FLibErrorLevels.Warning);
                     assembly = null;
                 }
             }
