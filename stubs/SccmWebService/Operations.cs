@@ -201,6 +201,13 @@ namespace SccmWebServiceStandIn
                 "SELECT * FROM Below ORDER BY Name", "Root", rootContainerNodeID), "CollectionFolders");
         }
 
+        /// <summary>The images of the folder rootPath (relative to the server URL) with their keywords, by name.</summary>
+        public IconKeyword[] GetImageList(string rootPath)
+        {
+            return m_database.QueryTable("SELECT Name, Keywords FROM IconKeywords WHERE Path = @Path ORDER BY Name", "Path", rootPath).Rows.Cast<DataRow>()
+                .Select(row => new IconKeyword { Name = row["Name"].ToString(), Keywords = row["Keywords"].ToString() }).ToArray();
+        }
+
         #endregion
 
         #region SQL

@@ -49,3 +49,7 @@ CREATE TABLE RoleMembers (Role TEXT NOT NULL COLLATE NOCASE, UserName TEXT NOT N
 CREATE TABLE PluginVersionConfig (Name TEXT PRIMARY KEY, Version TEXT, LastUpdate DATETIME, Functions TEXT,
     Description TEXT, HelpLink TEXT);
 CREATE TABLE RequiredDirectoryConfig (Name TEXT PRIMARY KEY);
+
+-- GetImageList: the images of a folder below the server URL (Path, e.g. 'Resources/Images/') and their
+-- search keywords (comma-separated).
+CREATE TABLE IconKeywords (Path TEXT NOT NULL, Name TEXT NOT NULL, Keywords TEXT, PRIMARY KEY (Path, Name));

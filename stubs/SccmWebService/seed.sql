@@ -88,3 +88,11 @@ INSERT INTO PluginVersionConfig (Name, Version, LastUpdate, Functions, Descripti
     ('ClientActionsPlugin', '1.0.0.0', '2024-03-01 12:00:00', 'Restart;Services;ComputerLists;Ping', 'Client actions', 'http://127.0.0.1/help/ClientActionsPlugin');
 
 INSERT INTO RequiredDirectoryConfig (Name) VALUES ('Scripts'), ('Logs');
+
+INSERT INTO IconKeywords (Path, Name, Keywords) VALUES
+    ('Resources/Images/', 'Admin.png', 'administration,settings'),
+    ('Resources/Images/', 'Client.png', 'client,computer'),
+    ('Resources/Images/', 'List.png', 'list,computer list'),
+    ('Resources/Images/', 'Ping.png', 'ping,network'),
+    ('Resources/Images/', 'Restart.png', 'restart,reboot'),
+    ('Resources/Images/', 'Services.png', 'services,windows');

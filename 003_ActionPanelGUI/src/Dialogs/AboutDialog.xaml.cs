@@ -109,9 +109,6 @@ namespace ActionPanel.GUI.Dialogs
                 tbLoggedInUser.Text = m_languageTranslate.Translate(tbLoggedInUser.Tag.ToString());
                 tbLicense.Text = m_languageTranslate.Translate(tbLicense.Tag.ToString());
                 tbExpirationDate.Text = m_languageTranslate.Translate(tbExpirationDate.Tag.ToString());
-                // This overwrites the server name set above with the translated caption whenever a
-                // translator is present.
-                tbServer.Text = m_languageTranslate.Translate(tbServer.Tag.ToString());
                 tbDomainsCaption.Text = m_languageTranslate.Translate(tbDomainsCaption.Tag.ToString());
                 tbSiteCodesCaption.Text = m_languageTranslate.Translate(tbSiteCodesCaption.Tag.ToString());
             }

@@ -1,3 +1,4 @@
+using ActionPanel.PluginBase.DynamicGridView;
 using ActionPanel.PluginBase.Interfaces;
 using System;
 using System.IO;

@@ -10,7 +10,6 @@ using ActionPanel.PluginBase.Interfaces;
 using System.IO;
 using Telerik.Windows;
 using ActionPanel.GUI.Helpers;
-using ActionPanel.Common.Extensions;
 using Telerik.Windows.Controls;
 
 namespace ActionPanel.GUI.Views
@@ -123,7 +122,7 @@ namespace ActionPanel.GUI.Views
             if (e.MiddleButton == MouseButtonState.Pressed)
             {
                 Grid grid = sender as Grid;
-                if (sender == null)
+                if (grid == null)
                     return;
 
                 RadPane pane = grid.GetVisualParent<RadPane>();

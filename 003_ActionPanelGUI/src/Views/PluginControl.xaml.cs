@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using ActionPanel.PluginBase.Interfaces;
 using ActionPanel.GUI.ViewModels;
 using ActionPanel.GUI.Helpers;
-using ActionPanel.PluginBase.Entities;
 using ActionPanel.PluginBase.Enums;
 using ActionPanel.PluginBase.EventArgs;
 using Telerik.Windows.Controls;

@@ -280,6 +280,22 @@ namespace ActionPanel.PluginBase.SCCMWebService
     [DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://localhost/sccmwebservice")]
     public class IconKeyword {
+        
+        private string nameField;
+        
+        private string keywordsField;
+        
+        /// <remarks/>
+        public string Name {
+            get => this.nameField;
+            set => this.nameField = value;
+        }
+        
+        /// <remarks/>
+        public string Keywords {
+            get => this.keywordsField;
+            set => this.keywordsField = value;
+        }
     }
 
     /// <remarks/>

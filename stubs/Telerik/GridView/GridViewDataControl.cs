@@ -295,6 +295,15 @@ namespace Telerik.Windows.Controls
                 row.GridViewDataControl = null;
         }
 
+        /// <summary>
+        /// Takes any data source as Telerik's grid does: a list, or a DataTable (its default view).
+        /// </summary>
+        public new object ItemsSource
+        {
+            get => base.ItemsSource;
+            set => base.ItemsSource = value as IEnumerable ?? (value as IListSource)?.GetList();
+        }
+
         protected override void OnItemsSourceChanged(IEnumerable oldValue, IEnumerable newValue)
         {
             base.OnItemsSourceChanged(oldValue, newValue);

@@ -67,7 +67,7 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
 
         public Visibility RequiredDirectoryVisibility
         {
-            get => Visibility.Collapsed;
+            get => m_requiredDirectoryVisibility;
             private set
             {
                 m_requiredDirectoryVisibility = value;
@@ -494,7 +494,7 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
             catch (Exception e)
             {
                 MessageBox.Show(e.Message, "", MessageBoxButton.OK, MessageBoxImage.Error);
-                DataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, e.Message, e.StackTrace, FLibErrorLevels.FLOG_ERROR);
+                DataAccess.Logging.LogEvent(MethodBase.GetCurrentMethod().MethodHandle, e.Message, e.StackTrace, FLibErrorLevels.Error);
             }
         }
 
@@ -745,9 +745,9 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
 
             // The main window stays blurred while the modal dialog is open. ShowDialog blocks
             // until the dialog closes.
-            StatusManager.IsMainWindowBlurred = true;
+            PluginBase.StatusManager.Instance.IsMainWindowBlurred = true;
             m_imageDialog.ShowDialog();
-            StatusManager.IsMainWindowBlurred = false;
+            PluginBase.StatusManager.Instance.IsMainWindowBlurred = false;
         }
 
         #endregion

@@ -214,11 +214,11 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
                 SetBusyState(false);
             }
 
-            StatusManager.IsMainWindowBlurred = true;
+            PluginBase.StatusManager.Instance.IsMainWindowBlurred = true;
 
             m_imageDialog.ShowDialog();
 
-            StatusManager.IsMainWindowBlurred = false;
+            PluginBase.StatusManager.Instance.IsMainWindowBlurred = false;
         }
         #endregion
     }

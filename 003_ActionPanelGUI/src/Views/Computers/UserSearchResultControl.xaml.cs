@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using ActionPanel.GUI.Helpers;
-using ActionPanel.GUI.ViewModel.Events;
 using ActionPanel.Model;
 using ActionPanel.PluginBase.DynamicGridView;
 using ActionPanel.PluginBase.Items;
@@ -15,10 +14,8 @@ using HasChangesTracker;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
 using Telerik.Windows.DragDrop;
-using Telerik.Windows.DragDrop.Behaviors;
 using ActionPanel.PluginBase.Interfaces;
 using Keyboard = System.Windows.Input.Keyboard;
-using ActionPanel.Properties;
 
 #endregion
 

@@ -6,7 +6,6 @@ using System.Windows;
 using ActionPanel.GUI.Helpers;
 using ActionPanel.GUI.Views.DynamicGridView;
 using ActionPanel.Model.LanguageManagement;
-using ActionPanel.Properties;
 using Telerik.Windows.Controls;
 
 #endregion

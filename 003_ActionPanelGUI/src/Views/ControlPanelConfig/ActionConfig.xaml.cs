@@ -87,9 +87,7 @@ namespace ActionPanel.GUI.Views.ControlPanelConfig
         private void miFolderID_OnClick(object sender, RadRoutedEventArgs e)
         {
             var menuItem = sender as RadMenuItem;
-            // This guard checks Argument, although the text that follows is inserted into
-            // Parameter.
-            if (menuItem == null || ViewModel?.CurrentActionReference?.Argument == null)
+            if (menuItem == null || ViewModel?.CurrentActionReference?.Parameter == null)
                 return;
 
             var folderBrowser = new SccmFolderBrowserDialog(ViewModel.DataAccess, ViewModel.LanguageTranslater);

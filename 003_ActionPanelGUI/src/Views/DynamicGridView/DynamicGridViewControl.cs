@@ -16,6 +16,7 @@ using ActionPanel.Model.LanguageManagement;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.Data.PropertyGrid;
 using Telerik.Windows.Controls.GridView;
+using GridViewColumn = Telerik.Windows.Controls.GridViewColumn;
 
 namespace ActionPanel.GUI.Views.DynamicGridView
 {

@@ -1,0 +1,27 @@
+using System.IO;
+using System.Windows;
+using Telerik.Windows.Controls;
+
+namespace ActionPanel.GUI.Views
+{
+    /// <summary>
+    /// What the panel's view model needs of its view: the pane group the tabs go in, the tab header
+    /// templates, the selected items list and the docking layout.
+    /// </summary>
+    public interface IActionPanelControl
+    {
+        RadPaneGroup PaneGroup { get; }
+
+        DataTemplate DefaultTabTemplate { get; }
+
+        DataTemplate ClosableTabTemplate { get; }
+
+        SelectedItemsControl SelectedItemsControl { get; }
+
+        void LoadLayout(Stream stream);
+
+        void SaveLayout(Stream stream);
+
+        void ClearComputers();
+    }
+}
