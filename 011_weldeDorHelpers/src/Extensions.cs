@@ -11,7 +11,8 @@ namespace weldeDor.Helpers
         /// <summary>Removes every character that is not allowed in a file name.</summary>
         public static string RemoveAllIllegalFilenameChars(this string fileName)
         {
-            return new string(fileName.Where(c => !Path.GetInvalidFileNameChars().Contains(c)).ToArray());
+            char[] invalidChars = Path.GetInvalidFileNameChars();
+            return new string(fileName.Where(c => !invalidChars.Contains(c)).ToArray());
         }
 
         public static string ToInsecureString(this SecureString input)

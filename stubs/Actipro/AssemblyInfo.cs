@@ -3,4 +3,3 @@
 using System.Windows.Markup;
 
 [assembly: XmlnsDefinition("http://schemas.actiprosoftware.com/winfx/xaml/syntaxeditor", "ActiproSoftware.Windows.Controls.SyntaxEditor")]
-[assembly: XmlnsPrefix("http://schemas.actiprosoftware.com/winfx/xaml/syntaxeditor", "editor")]

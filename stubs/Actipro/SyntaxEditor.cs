@@ -54,7 +54,7 @@ namespace ActiproSoftware.Windows.Controls.SyntaxEditor
     }
 
     /// <summary>
-    /// The document an editor shows: its text, its language and whether it may be changed.
+    /// The document an editor shows: its language and whether it may be changed.
     /// </summary>
     public class EditorDocument
     {
@@ -63,12 +63,6 @@ namespace ActiproSoftware.Windows.Controls.SyntaxEditor
         internal EditorDocument(SyntaxEditor editor)
         {
             m_editor = editor;
-        }
-
-        public string Text
-        {
-            get => m_editor.Text;
-            set => m_editor.Text = value;
         }
 
         public ISyntaxLanguage Language { get; set; } = SyntaxLanguage.PlainText;

@@ -24,12 +24,9 @@ namespace ActiproSoftware.Text
         public TextRange(int offset)
         {
             StartOffset = offset;
-            EndOffset = offset;
         }
 
         public int StartOffset { get; }
-
-        public int EndOffset { get; }
     }
 }
 

@@ -1,7 +1,6 @@
 // Stand-in for FuncLib (WebServiceManager<T>), written for this project: 004's DataAccess keeps its
 // SOAP client (SCCMWebService) here.
 using System;
-using System.Collections.Generic;
 using System.Net;
 using System.Security;
 using System.Web.Services.Protocols;
@@ -9,9 +8,8 @@ using System.Web.Services.Protocols;
 namespace FuncLib
 {
     /// <summary>
-    /// Creates and caches SOAP clients of one type. CreateWebService stores a named service URL
-    /// and builds its client; CreateDefault hands out the client of the default service, building
-    /// a new one on demand. Every client gets the URL, the credentials and the timeout set here,
+    /// Creates SOAP clients of one type. CreateWebService builds a client for a service URL and
+    /// keeps the default one; CreateDefault hands it out, building a new one on demand. Every client gets the URL, the credentials and the timeout set here,
     /// and CreatingWebService is raised for it before it is handed out.
     /// </summary>
     public class WebServiceManager<T> where T : SoapHttpClientProtocol, new()
@@ -19,9 +17,7 @@ namespace FuncLib
         private static readonly WebServiceManager<T> s_instance = new WebServiceManager<T>();
 
         private readonly object m_lock = new object();
-        private readonly Dictionary<string, string> m_urls = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-        private readonly Dictionary<string, T> m_services = new Dictionary<string, T>(StringComparer.OrdinalIgnoreCase);
-        private string m_defaultName;
+        private T m_default;
 
         public static WebServiceManager<T> Instance => s_instance;
 
@@ -45,53 +41,42 @@ namespace FuncLib
         public SecureString SecurePW { get; set; }
 
         /// <summary>
-        /// Stores the URL under the name, builds a new client for it and caches it; with
-        /// isDefault the name becomes the one CreateDefault serves.
+        /// Builds a new client for the URL; with isDefault it becomes the client CreateDefault
+        /// serves. The name only labels the service.
         /// </summary>
         public T CreateWebService(string name, bool isDefault, string url)
         {
             lock (m_lock)
             {
-                m_urls[name] = url;
-                if (isDefault)
-                    m_defaultName = name;
-
                 T service = NewService(url);
-                m_services[name] = service;
+                if (isDefault)
+                    m_default = service;
                 return service;
             }
         }
 
         /// <summary>
-        /// The cached client of the default service; a new one when forceNew is set or none is
-        /// cached yet. Null while no default service was created (or after Reset).
+        /// The cached client of the default service; a new one for the same URL when forceNew is
+        /// set. Null while no default service was created (or after Reset).
         /// </summary>
         public T CreateDefault(bool forceNew)
         {
             lock (m_lock)
             {
-                if (m_defaultName == null)
-                    return null;
-
-                if (!forceNew && m_services.TryGetValue(m_defaultName, out T cached))
-                    return cached;
-
-                T service = NewService(m_urls[m_defaultName]);
-                m_services[m_defaultName] = service;
-                return service;
+                if (m_default != null && forceNew)
+                    m_default = NewService(m_default.Url);
+                return m_default;
             }
         }
 
         /// <summary>
-        /// Forgets the cached clients, the services and the credentials; the timeout stays.
+        /// Forgets the default client and the credentials; the timeout stays.
         /// </summary>
         public void Reset()
         {
             lock (m_lock)
             {
-                m_services.Clear();
-                m_urls.Clear();
-                m_defaultName = null;
+                m_default = null;
 
                 UseDefaultCredentials = false;
                 UserName = null;

@@ -1,15 +1,12 @@
 // Stand-in for the HasChangesTracker library, written for this project: only the two interfaces
 // that 003's PropertyEditorDialog uses as types.
-using System.ComponentModel;
-
 namespace HasChangesTracker
 {
     /// <summary>
-    /// An item whose property changes are watched; HasChanges is true once any of them changed.
+    /// An item whose changes are watched.
     /// </summary>
-    public interface IChangeObserverItem : INotifyPropertyChanged
+    public interface IChangeObserverItem
     {
-        bool HasChanges { get; }
     }
 
     /// <summary>

@@ -107,8 +107,6 @@ namespace SccmWebServiceStandIn
             return (roles ?? new string[0]).Select(role => new RequiredGroupMembership { Username = RequestingUser, Group = role, IsGranted = IsGranted(role) }).ToArray();
         }
 
-        public RequiredGroupMembership[] CheckRoles1(string[] roles) => CheckRoles(roles, false);
-
         #endregion
 
         #region Computers, users and computer lists
@@ -118,12 +116,10 @@ namespace SccmWebServiceStandIn
             return Named(m_database.QueryTable("SELECT * FROM Computers WHERE Name LIKE @Filter OR UserName LIKE @Filter ORDER BY Name", "Filter", computerOrUserName ?? "%"), "Computers");
         }
 
-        public DataSet GetComputerDataByFilterEx1(string computerOrUserName) => GetComputerDataByFilterEx(computerOrUserName, false);
-
         public DataSet GetUserData() => Named(m_database.QueryTable("SELECT * FROM Users ORDER BY Name"), "Users");
 
         /// <summary>The rows of the known computers; the names without a row come back as invalid.</summary>
-        public DataSet CheckComputers(string[] computerNames, bool updateRoleCache, out string[] invalidItems)
+        public DataSet CheckComputers1(string[] computerNames, out string[] invalidItems)
         {
             computerNames = computerNames ?? new string[0];
             var nameValuePairs = new List<object>();
@@ -136,8 +132,6 @@ namespace SccmWebServiceStandIn
             invalidItems = computerNames.Where(name => !found.Contains(name)).ToArray();
             return Named(table, "Computers");
         }
-
-        public DataSet CheckComputers1(string[] computerNames, out string[] invalidItems) => CheckComputers(computerNames, false, out invalidItems);
 
         /// <summary>From the computer's row: 0 (success) when reachable, 11010 (timed out) when not, 11050 (general failure) when unknown.</summary>
         public int Ping(string computerName)
@@ -212,11 +206,11 @@ namespace SccmWebServiceStandIn
 
         #region SQL
 
-        // Every DatabaseConnections value and connection name reaches the one database.
+        // Every DatabaseConnections value reaches the one database.
 
-        public DataSet GetDataSet(string databaseConnectionName, string sqlQuery) => m_database.Query(sqlQuery);
+        public DataSet GetDataSet2(DatabaseConnections databaseConnection, string sqlQuery) => m_database.Query(sqlQuery);
 
-        public DataSet GetDataSet1(string databaseConnectionName, DataSetProperties[] dataSetProperties)
+        public DataSet GetDataSet3(DatabaseConnections databaseConnection, DataSetProperties[] dataSetProperties)
         {
             var dataSet = new DataSet();
             foreach (DataSetProperties properties in dataSetProperties ?? new DataSetProperties[0])
@@ -228,20 +222,11 @@ namespace SccmWebServiceStandIn
             return dataSet;
         }
 
-        public DataSet GetDataSet2(DatabaseConnections databaseConnection, string sqlQuery) => GetDataSet(databaseConnection.ToString(), sqlQuery);
-
-        public DataSet GetDataSet3(DatabaseConnections databaseConnection, DataSetProperties[] dataSetProperties) => GetDataSet1(databaseConnection.ToString(), dataSetProperties);
-
         /// <summary>The first column of the first row as text; empty when there is none.</summary>
         public string GetSQLStringValue(DatabaseConnections databaseConnection, string sqlQuery)
         {
             object value = m_database.Scalar(sqlQuery);
             return value == null || value is DBNull ? string.Empty : Convert.ToString(value, CultureInfo.InvariantCulture);
-        }
-
-        public bool ExecuteStoredPocedure(DatabaseConnections databaseConnection, string storedProcedure, SerializableSqlParameter[] parameters)
-        {
-            return ExecuteStoredPocedure1(databaseConnection, storedProcedure, parameters, out _);
         }
 
         /// <summary>Runs the procedure of procedures.sql; the output parameters come back with the values it selects last.</summary>

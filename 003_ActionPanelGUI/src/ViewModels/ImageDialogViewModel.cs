@@ -12,13 +12,13 @@ namespace ActionPanel.GUI.ViewModels
 {
     /// <summary>
     /// One image of the server's image list: Path is what an action or function group stores as
-    /// its icon, Icon the picture loaded from the server.
+    /// its icon (the name, relative to the image folder), Icon the picture loaded from the server.
     /// </summary>
     public class ImageItem
     {
         public string Name { get; set; }
         public string Keywords { get; set; }
-        public string Path { get; set; }
+        public string Path => Name;
         public BitmapImage Icon { get; set; }
     }
 
@@ -69,7 +69,6 @@ namespace ActionPanel.GUI.ViewModels
             {
                 Name = iconKeyword.Name,
                 Keywords = iconKeyword.Keywords,
-                Path = iconKeyword.Name,
                 Icon = new BitmapImage(new Uri(imagePath, iconKeyword.Name))
             }).ToList();
             Filter();

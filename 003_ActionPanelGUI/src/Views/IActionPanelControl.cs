@@ -1,4 +1,3 @@
-using System.IO;
 using System.Windows;
 using Telerik.Windows.Controls;
 
@@ -6,7 +5,7 @@ namespace ActionPanel.GUI.Views
 {
     /// <summary>
     /// What the panel's view model needs of its view: the pane group the tabs go in, the tab header
-    /// templates, the selected items list and the docking layout.
+    /// templates and the selected items list.
     /// </summary>
     public interface IActionPanelControl
     {
@@ -17,11 +16,5 @@ namespace ActionPanel.GUI.Views
         DataTemplate ClosableTabTemplate { get; }
 
         SelectedItemsControl SelectedItemsControl { get; }
-
-        void LoadLayout(Stream stream);
-
-        void SaveLayout(Stream stream);
-
-        void ClearComputers();
     }
 }

@@ -8,12 +8,4 @@ namespace ShareBrowser.Annotations;
 /// </summary>
 [AttributeUsage(AttributeTargets.Method)]
 public sealed class NotifyPropertyChangedInvocatorAttribute : Attribute {
-    public NotifyPropertyChangedInvocatorAttribute() {
-    }
-
-    public NotifyPropertyChangedInvocatorAttribute(string parameterName) {
-        ParameterName = parameterName;
-    }
-
-    public string ParameterName { get; }
 }

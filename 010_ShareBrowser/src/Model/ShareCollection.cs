@@ -14,7 +14,6 @@ public class ShareCollection : ReadOnlyCollection<Share> {
     private const int MaxPreferredLength   = -1;
 
     public ShareCollection(string server) : base(new Collection<Share>()) {
-        Server = server;
         int resumeHandle = 0;
         int result;
         do {
@@ -27,7 +26,7 @@ public class ShareCollection : ReadOnlyCollection<Share> {
                 int size = Marshal.SizeOf(typeof(SHARE_INFO_1));
                 for (int i = 0; i < entriesRead; i++) {
                     SHARE_INFO_1 info = (SHARE_INFO_1)Marshal.PtrToStructure(new IntPtr(buffer.ToInt64() + i * size), typeof(SHARE_INFO_1));
-                    Items.Add(new Share(server, info.shi1_netname, info.shi1_type, info.shi1_remark));
+                    Items.Add(new Share(server, info.shi1_netname, info.shi1_type));
                 }
             }
             finally {
@@ -37,8 +36,6 @@ public class ShareCollection : ReadOnlyCollection<Share> {
             }
         } while (result == ErrorMoreData);
     }
-
-    public string Server { get; }
 
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
     private struct SHARE_INFO_1 {
@@ -62,17 +59,15 @@ public class Share {
     private const uint ShareTypeMask = 0xFF;
     private const uint DiskTree      = 0;
 
-    public Share(string server, string netName, uint shareType, string remark) {
+    public Share(string server, string netName, uint shareType) {
         Server    = server;
         NetName   = netName;
         ShareType = shareType;
-        Remark    = remark;
     }
 
     public string Server    { get; }
     public string NetName   { get; }
     public uint   ShareType { get; }
-    public string Remark    { get; }
 
     public bool IsFileSystem => (ShareType & ShareTypeMask) == DiskTree;
 

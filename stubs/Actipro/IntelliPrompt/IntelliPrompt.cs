@@ -31,20 +31,17 @@ namespace ActiproSoftware.Windows.Controls.SyntaxEditor.IntelliPrompt
 
 namespace ActiproSoftware.Windows.Controls.SyntaxEditor.IntelliPrompt.Implementation
 {
+    /// <summary>
+    /// An entry of the list; the list shows its text only, so image and description are not kept.
+    /// </summary>
     public class CompletionItem
     {
         public CompletionItem(string text, ImageSource imageSource, string description)
         {
             Text = text;
-            ImageSource = imageSource;
-            Description = description;
         }
 
         public string Text { get; }
-
-        public ImageSource ImageSource { get; }
-
-        public string Description { get; }
 
         public override string ToString() => Text;
     }

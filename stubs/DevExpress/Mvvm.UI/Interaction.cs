@@ -1,9 +1,7 @@
 // Stand-in for DevExpress.Mvvm.UI.Interactivity (Behavior, Interaction.Behaviors), written for this
 // project: lets XAML attach services and EventToCommand to an element.
 using System;
-using System.Collections.Generic;
 using System.Collections.Specialized;
-using System.Linq;
 using System.Windows;
 
 namespace DevExpress.Mvvm.UI.Interactivity
@@ -22,17 +20,7 @@ namespace DevExpress.Mvvm.UI.Interactivity
             OnAttached();
         }
 
-        internal void Detach()
-        {
-            OnDetaching();
-            AssociatedObject = null;
-        }
-
         protected virtual void OnAttached()
-        {
-        }
-
-        protected virtual void OnDetaching()
         {
         }
 
@@ -43,47 +31,20 @@ namespace DevExpress.Mvvm.UI.Interactivity
     }
 
     /// <summary>
-    /// The behaviors of one element; attaches each behavior added and detaches each removed.
+    /// The behaviors of one element (filled from XAML, never emptied); attaches each behavior
+    /// added.
     /// </summary>
     public class BehaviorCollection : FreezableCollection<Behavior>
     {
-        private readonly List<Behavior> m_attached = new List<Behavior>();
-        private DependencyObject m_associatedObject;
-
-        public BehaviorCollection()
+        internal BehaviorCollection(DependencyObject associatedObject)
         {
-            ((INotifyCollectionChanged)this).CollectionChanged += (sender, e) => Synchronize();
-        }
-
-        internal void Attach(DependencyObject associatedObject)
-        {
-            m_associatedObject = associatedObject;
-            Synchronize();
-        }
-
-        private void Synchronize()
-        {
-            if (m_associatedObject == null)
+            ((INotifyCollectionChanged)this).CollectionChanged += (sender, e) =>
             {
-                return;
-            }
-
-            foreach (Behavior behavior in m_attached.Where(b => !Contains(b)).ToList())
-            {
-                behavior.Detach();
-                m_attached.Remove(behavior);
-            }
-
-            foreach (Behavior behavior in this.Where(b => !m_attached.Contains(b)).ToList())
-            {
-                behavior.Attach(m_associatedObject);
-                m_attached.Add(behavior);
-            }
-        }
-
-        protected override Freezable CreateInstanceCore()
-        {
-            return new BehaviorCollection();
+                foreach (Behavior behavior in e.NewItems ?? new Behavior[0])
+                {
+                    behavior.Attach(associatedObject);
+                }
+            };
         }
     }
 
@@ -102,9 +63,8 @@ namespace DevExpress.Mvvm.UI.Interactivity
             BehaviorCollection behaviors = (BehaviorCollection)element.GetValue(BehaviorsInternalProperty);
             if (behaviors == null)
             {
-                behaviors = new BehaviorCollection();
+                behaviors = new BehaviorCollection(element);
                 element.SetValue(BehaviorsInternalProperty, behaviors);
-                behaviors.Attach(element);
             }
             return behaviors;
         }

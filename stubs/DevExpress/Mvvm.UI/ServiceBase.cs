@@ -21,15 +21,6 @@ namespace DevExpress.Mvvm.UI
             }
         }
 
-        protected override void OnDetaching()
-        {
-            if (AssociatedObject is FrameworkElement element)
-            {
-                element.DataContextChanged -= Element_OnDataContextChanged;
-                Unregister(element.DataContext);
-            }
-        }
-
         private void Element_OnDataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
             Unregister(e.OldValue);

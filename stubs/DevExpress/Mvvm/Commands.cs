@@ -7,9 +7,6 @@ namespace DevExpress.Mvvm
 {
     public interface ICommand<T> : ICommand
     {
-        bool CanExecute(T parameter);
-
-        void Execute(T parameter);
     }
 
     /// <summary>
@@ -69,24 +66,14 @@ namespace DevExpress.Mvvm
             remove => CommandManager.RequerySuggested -= value;
         }
 
-        public bool CanExecute(T parameter)
+        public bool CanExecute(object parameter)
         {
             return true;
         }
 
-        public void Execute(T parameter)
+        public void Execute(object parameter)
         {
-            m_execute(parameter);
-        }
-
-        bool ICommand.CanExecute(object parameter)
-        {
-            return CanExecute(parameter == null ? default(T) : (T)parameter);
-        }
-
-        void ICommand.Execute(object parameter)
-        {
-            Execute(parameter == null ? default(T) : (T)parameter);
+            m_execute(parameter == null ? default(T) : (T)parameter);
         }
     }
 }

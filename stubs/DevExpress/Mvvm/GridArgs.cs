@@ -50,11 +50,5 @@ namespace DevExpress.Mvvm.Xpf
     /// </summary>
     public class InitNewRowArgs
     {
-        public InitNewRowArgs(object item)
-        {
-            Item = item;
-        }
-
-        public object Item { get; }
     }
 }

@@ -16,18 +16,15 @@ namespace DevExpress.Xpf.Grid
     /// </summary>
     public class ShowingEditorEventArgs : EventArgs
     {
-        public ShowingEditorEventArgs(object row, string fieldName)
+        public ShowingEditorEventArgs(object row)
         {
             Row = row;
-            FieldName = fieldName;
         }
 
         /// <summary>
         /// The row's data object.
         /// </summary>
         public object Row { get; }
-
-        public string FieldName { get; }
 
         public bool Cancel { get; set; }
     }
@@ -61,7 +58,7 @@ namespace DevExpress.Xpf.Grid
 
         protected override void OnBeginningEdit(DataGridBeginningEditEventArgs e)
         {
-            ShowingEditorEventArgs args = new ShowingEditorEventArgs(e.Row.Item, FieldName(e.Column));
+            ShowingEditorEventArgs args = new ShowingEditorEventArgs(e.Row.Item);
             ShowingEditor?.Invoke(this, args);
             if (args.Cancel)
             {
@@ -73,7 +70,7 @@ namespace DevExpress.Xpf.Grid
         protected override void OnInitializingNewItem(InitializingNewItemEventArgs e)
         {
             base.OnInitializingNewItem(e);
-            Run(InitNewRowCommand, new InitNewRowArgs(e.NewItem));
+            Run(InitNewRowCommand, new InitNewRowArgs());
         }
 
         protected override void OnCellEditEnding(DataGridCellEditEndingEventArgs e)

@@ -42,7 +42,10 @@ namespace DevExpress.Xpf.PropertyGrid
 
         public event EventHandler<ValidateCellEventArgs> ValidateCell;
 
-        public event EventHandler<CellValueChangedEventArgs> CellValueChanged;
+        /// <summary>
+        /// Raised after a value was stored.
+        /// </summary>
+        public event EventHandler CellValueChanged;
 
         public event EventHandler<CustomExpandEventArgs> CustomExpand;
 
@@ -88,7 +91,7 @@ namespace DevExpress.Xpf.PropertyGrid
             }
 
             row.SetValue(newValue);
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(row, oldValue, newValue));
+            CellValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         internal void RaiseCustomExpand(RowData row)

@@ -29,25 +29,6 @@ namespace DevExpress.Xpf.PropertyGrid
     }
 
     /// <summary>
-    /// A value the grid has stored.
-    /// </summary>
-    public class CellValueChangedEventArgs : EventArgs
-    {
-        public CellValueChangedEventArgs(RowData row, object oldValue, object newValue)
-        {
-            Row = row;
-            OldValue = oldValue;
-            NewValue = newValue;
-        }
-
-        public RowData Row { get; }
-
-        public object OldValue { get; }
-
-        public object NewValue { get; }
-    }
-
-    /// <summary>
     /// A row being expanded; its Children are built.
     /// </summary>
     public class CustomExpandEventArgs : EventArgs

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Input;
+using DevExpress.Mvvm;
 
 namespace DevExpress.Xpf.PropertyGrid
 {
@@ -41,8 +42,8 @@ namespace DevExpress.Xpf.PropertyGrid
                 PropertyChangedEventManager.AddHandler(notifying, Source_OnPropertyChanged, property.Name);
             }
 
-            AddItemCommand = new RowCommand(AddItem, () => AreCollectionButtonsVisible);
-            RemoveItemCommand = new RowCommand(RemoveItem, () => IsRemovable);
+            AddItemCommand = new DelegateCommand(AddItem, () => AreCollectionButtonsVisible);
+            RemoveItemCommand = new DelegateCommand(RemoveItem, () => IsRemovable);
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -209,28 +210,6 @@ namespace DevExpress.Xpf.PropertyGrid
         private void OnPropertyChanged(string propertyName)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-        }
-
-        private class RowCommand : ICommand
-        {
-            private readonly Action m_execute;
-            private readonly Func<bool> m_canExecute;
-
-            public RowCommand(Action execute, Func<bool> canExecute)
-            {
-                m_execute = execute;
-                m_canExecute = canExecute;
-            }
-
-            public event EventHandler CanExecuteChanged
-            {
-                add => CommandManager.RequerySuggested += value;
-                remove => CommandManager.RequerySuggested -= value;
-            }
-
-            public bool CanExecute(object parameter) => m_canExecute();
-
-            public void Execute(object parameter) => m_execute();
         }
     }
 }

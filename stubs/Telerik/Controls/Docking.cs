@@ -105,15 +105,6 @@ namespace Telerik.Windows.Controls
     /// </summary>
     public class RadPaneGroup : TabControl
     {
-        protected override DependencyObject GetContainerForItemOverride()
-        {
-            return new RadPane();
-        }
-
-        protected override bool IsItemItsOwnContainerOverride(object item)
-        {
-            return item is RadPane;
-        }
     }
 
     /// <summary>

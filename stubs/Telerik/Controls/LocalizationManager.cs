@@ -6,16 +6,9 @@ namespace Telerik.Windows.Controls
 {
     public static class LocalizationManager
     {
-        private static CultureInfo s_defaultCulture;
-
         /// <summary>
-        /// The culture for control texts and formats; falls back to the current UI culture while
-        /// none is set.
+        /// The culture for control texts and formats.
         /// </summary>
-        public static CultureInfo DefaultCulture
-        {
-            get => s_defaultCulture ?? CultureInfo.CurrentUICulture;
-            set => s_defaultCulture = value;
-        }
+        public static CultureInfo DefaultCulture { get; set; }
     }
 }

@@ -8,16 +8,13 @@ using System.Windows.Media;
 namespace Telerik.Windows.Controls
 {
     /// <summary>
-    /// While IsBusy is true the content is covered and does not take input; BusyContent (default
-    /// "Loading...") is shown under an indeterminate progress bar.
+    /// While IsBusy is true the content is covered and does not take input; "Loading..." is shown
+    /// under an indeterminate progress bar.
     /// </summary>
     public class RadBusyIndicator : ContentControl
     {
         public static readonly DependencyProperty IsBusyProperty = DependencyProperty.Register(
             nameof(IsBusy), typeof(bool), typeof(RadBusyIndicator), new PropertyMetadata(false));
-
-        public static readonly DependencyProperty BusyContentProperty = DependencyProperty.Register(
-            nameof(BusyContent), typeof(object), typeof(RadBusyIndicator), new PropertyMetadata("Loading..."));
 
         public RadBusyIndicator()
         {
@@ -28,12 +25,6 @@ namespace Telerik.Windows.Controls
         {
             get => (bool)GetValue(IsBusyProperty);
             set => SetValue(IsBusyProperty, value);
-        }
-
-        public object BusyContent
-        {
-            get => GetValue(BusyContentProperty);
-            set => SetValue(BusyContentProperty, value);
         }
 
         private static ControlTemplate CreateTemplate()
@@ -49,8 +40,8 @@ namespace Telerik.Windows.Controls
             progress.SetValue(HeightProperty, 12.0);
             progress.SetValue(WidthProperty, 150.0);
 
-            var busyContent = new FrameworkElementFactory(typeof(ContentPresenter));
-            busyContent.SetBinding(ContentPresenter.ContentProperty, FromParent(nameof(BusyContent)));
+            var busyContent = new FrameworkElementFactory(typeof(TextBlock));
+            busyContent.SetValue(TextBlock.TextProperty, "Loading...");
             busyContent.SetValue(HorizontalAlignmentProperty, HorizontalAlignment.Center);
             busyContent.SetValue(MarginProperty, new Thickness(0, 4, 0, 0));
 

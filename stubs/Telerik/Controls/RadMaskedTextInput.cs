@@ -13,9 +13,7 @@ namespace Telerik.Windows.Controls
     public enum SelectionOnFocus
     {
         Unchanged,
-        SelectAll,
-        CaretToBeginning,
-        CaretToEnd
+        CaretToBeginning
     }
 
     /// <summary>
@@ -32,9 +30,6 @@ namespace Telerik.Windows.Controls
 
         public static readonly DependencyProperty MaskProperty = DependencyProperty.Register(
             nameof(Mask), typeof(string), typeof(RadMaskedTextInput), new PropertyMetadata(string.Empty));
-
-        public static readonly DependencyProperty InputBehaviorProperty = DependencyProperty.Register(
-            nameof(InputBehavior), typeof(InputBehavior), typeof(RadMaskedTextInput), new PropertyMetadata(InputBehavior.Insert));
 
         public static readonly DependencyProperty SelectionOnFocusProperty = DependencyProperty.Register(
             nameof(SelectionOnFocus), typeof(SelectionOnFocus), typeof(RadMaskedTextInput), new PropertyMetadata(SelectionOnFocus.Unchanged));
@@ -56,11 +51,7 @@ namespace Telerik.Windows.Controls
             set => SetValue(MaskProperty, value);
         }
 
-        public InputBehavior InputBehavior
-        {
-            get => (InputBehavior)GetValue(InputBehaviorProperty);
-            set => SetValue(InputBehaviorProperty, value);
-        }
+        public InputBehavior InputBehavior { get; set; }
 
         public SelectionOnFocus SelectionOnFocus
         {
@@ -115,42 +106,16 @@ namespace Telerik.Windows.Controls
             if (e.Handled || IsReadOnly || string.IsNullOrEmpty(e.Text))
                 return;
 
-            int start = SelectionStart;
-            int removed = SelectionLength;
-            if (removed == 0 && InputBehavior == InputBehavior.Replace)
-                removed = System.Math.Min(e.Text.Length, Text.Length - start);
-
-            string newText = Text.Remove(start, removed).Insert(start, e.Text);
+            string newText = Text.Remove(SelectionStart, SelectionLength).Insert(SelectionStart, e.Text);
             if (!MaskMatcher.Matches(Mask, newText))
-            {
                 e.Handled = true;
-                return;
-            }
-
-            if (removed > 0 && SelectionLength == 0)
-            {
-                // Replace mode: overwrite the characters after the caret.
-                Text = newText;
-                CaretIndex = start + e.Text.Length;
-                e.Handled = true;
-            }
         }
 
         protected override void OnGotKeyboardFocus(KeyboardFocusChangedEventArgs e)
         {
             base.OnGotKeyboardFocus(e);
-            switch (SelectionOnFocus)
-            {
-                case SelectionOnFocus.SelectAll:
-                    SelectAll();
-                    break;
-                case SelectionOnFocus.CaretToBeginning:
-                    CaretIndex = 0;
-                    break;
-                case SelectionOnFocus.CaretToEnd:
-                    CaretIndex = Text.Length;
-                    break;
-            }
+            if (SelectionOnFocus == SelectionOnFocus.CaretToBeginning)
+                CaretIndex = 0;
         }
     }
 }
@@ -158,12 +123,11 @@ namespace Telerik.Windows.Controls
 namespace Telerik.Windows.Controls.MaskedInput
 {
     /// <summary>
-    /// Insert shifts the text right of the caret; Replace overwrites it.
+    /// Insert shifts the text right of the caret (the only behaviour of this stand-in).
     /// </summary>
     public enum InputBehavior
     {
-        Insert,
-        Replace
+        Insert
     }
 
     /// <summary>

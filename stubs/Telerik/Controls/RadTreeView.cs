@@ -81,16 +81,6 @@ namespace Telerik.Windows.Controls
             current.IsSelected = true;
             return true;
         }
-
-        protected override DependencyObject GetContainerForItemOverride()
-        {
-            return new RadTreeViewItem();
-        }
-
-        protected override bool IsItemItsOwnContainerOverride(object item)
-        {
-            return item is RadTreeViewItem;
-        }
     }
 
     /// <summary>
@@ -148,16 +138,6 @@ namespace Telerik.Windows.Controls
             // of their own.
             e.Handled = true;
             RaiseEvent(new RadRoutedEventArgs(RadTreeView.ItemClickEvent, this));
-        }
-
-        protected override DependencyObject GetContainerForItemOverride()
-        {
-            return new RadTreeViewItem();
-        }
-
-        protected override bool IsItemItsOwnContainerOverride(object item)
-        {
-            return item is RadTreeViewItem;
         }
 
         private void LoadOnDemandIfEnabled()

@@ -8,22 +8,7 @@ namespace Telerik.Windows.Data
 {
     public enum FilterOperator
     {
-        IsLessThan,
-        IsLessThanOrEqualTo,
-        IsEqualTo,
-        IsNotEqualTo,
-        IsGreaterThanOrEqualTo,
-        IsGreaterThan,
-        StartsWith,
-        EndsWith,
-        Contains,
-        DoesNotContain,
-        IsContainedIn,
-        IsNotContainedIn,
-        IsNull,
-        IsNotNull,
-        IsEmpty,
-        IsNotEmpty
+        Contains
     }
 
     public enum FilterCompositionLogicalOperator

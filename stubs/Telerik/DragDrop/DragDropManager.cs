@@ -15,7 +15,7 @@ namespace Telerik.Windows.DragDrop
 
     /// <summary>
     /// Raised on the element where a drag starts. A handler sets Data (and may set DragVisual,
-    /// DragVisualOffset and AllowedEffects); without Data, or with Cancel, no drag happens.
+    /// DragVisualOffset and AllowedEffects); without Data no drag happens.
     /// </summary>
     public class DragInitializeEventArgs : RadRoutedEventArgs
     {
@@ -35,8 +35,6 @@ namespace Telerik.Windows.DragDrop
 
         public DragDropEffects AllowedEffects { get; set; } = DragDropEffects.All;
 
-        public bool Cancel { get; set; }
-
         protected override void InvokeEventHandler(Delegate genericHandler, object genericTarget)
         {
             if (genericHandler is DragInitializeEventHandler handler)
@@ -48,16 +46,10 @@ namespace Telerik.Windows.DragDrop
 
     public class DragDropCompletedEventArgs : RadRoutedEventArgs
     {
-        public DragDropCompletedEventArgs(RoutedEvent routedEvent, object source, DragDropEffects effects)
+        public DragDropCompletedEventArgs(RoutedEvent routedEvent, object source)
             : base(routedEvent, source)
         {
-            Effects = effects;
         }
-
-        /// <summary>
-        /// The effect the drop target chose, None when the drag was cancelled.
-        /// </summary>
-        public DragDropEffects Effects { get; }
 
         protected override void InvokeEventHandler(Delegate genericHandler, object genericTarget)
         {
@@ -146,7 +138,7 @@ namespace Telerik.Windows.DragDrop
             var source = e.OriginalSource as UIElement ?? element;
             var args = new DragInitializeEventArgs(DragInitializeEvent, source, start.Value);
             source.RaiseEvent(args);
-            if (args.Cancel || args.Data == null)
+            if (args.Data == null)
                 return;
 
             DoDrag(element, source, args);
@@ -172,10 +164,9 @@ namespace Telerik.Windows.DragDrop
                 popup.IsOpen = true;
             }
 
-            DragDropEffects effects = DragDropEffects.None;
             try
             {
-                effects = System.Windows.DragDrop.DoDragDrop(source, args.Data, args.AllowedEffects);
+                System.Windows.DragDrop.DoDragDrop(source, args.Data, args.AllowedEffects);
             }
             finally
             {
@@ -187,7 +178,7 @@ namespace Telerik.Windows.DragDrop
                 }
             }
 
-            source.RaiseEvent(new DragDropCompletedEventArgs(DragDropCompletedEvent, source, effects));
+            source.RaiseEvent(new DragDropCompletedEventArgs(DragDropCompletedEvent, source));
         }
 
         private static void MovePopup(Popup popup, Point offset)

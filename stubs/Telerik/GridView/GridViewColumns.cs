@@ -1,10 +1,8 @@
 // Stand-in for Telerik UI for WPF, written for this project: the columns of RadGridView and their
 // widths.
 using System;
-using System.ComponentModel;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
-using System.Globalization;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
@@ -15,17 +13,12 @@ namespace Telerik.Windows.Controls
     public enum GridViewLengthUnitType
     {
         Auto,
-        Pixel,
-        SizeToCells,
-        SizeToHeader,
         Star
     }
 
     /// <summary>
-    /// A column width: Auto (also written "Auto"), a number of pixels ("120") or a share of the
-    /// remaining width ("*", "2*").
+    /// A column width: Auto, or a share of the remaining width (Star).
     /// </summary>
-    [TypeConverter(typeof(GridViewLengthConverter))]
     public struct GridViewLength
     {
         public GridViewLength(double value, GridViewLengthUnitType type)
@@ -42,45 +35,7 @@ namespace Telerik.Windows.Controls
 
         internal GridLength ToGridLength()
         {
-            switch (UnitType)
-            {
-                case GridViewLengthUnitType.Pixel:
-                    return new GridLength(Value);
-                case GridViewLengthUnitType.Star:
-                    return new GridLength(Value, GridUnitType.Star);
-                default:
-                    return GridLength.Auto;
-            }
-        }
-    }
-
-    public class GridViewLengthConverter : TypeConverter
-    {
-        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
-        {
-            return sourceType == typeof(string) || sourceType == typeof(double) || base.CanConvertFrom(context, sourceType);
-        }
-
-        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
-        {
-            if (value is double number)
-                return new GridViewLength(number, GridViewLengthUnitType.Pixel);
-            if (!(value is string text))
-                return base.ConvertFrom(context, culture, value);
-
-            text = text.Trim();
-            if (text.Equals("Auto", StringComparison.OrdinalIgnoreCase))
-                return GridViewLength.Auto;
-            if (text.Equals("SizeToCells", StringComparison.OrdinalIgnoreCase))
-                return new GridViewLength(1, GridViewLengthUnitType.SizeToCells);
-            if (text.Equals("SizeToHeader", StringComparison.OrdinalIgnoreCase))
-                return new GridViewLength(1, GridViewLengthUnitType.SizeToHeader);
-            if (text.EndsWith("*", StringComparison.Ordinal))
-            {
-                string factor = text.Substring(0, text.Length - 1);
-                return new GridViewLength(factor.Length == 0 ? 1 : double.Parse(factor, CultureInfo.InvariantCulture), GridViewLengthUnitType.Star);
-            }
-            return new GridViewLength(double.Parse(text, CultureInfo.InvariantCulture), GridViewLengthUnitType.Pixel);
+            return UnitType == GridViewLengthUnitType.Star ? new GridLength(Value, GridUnitType.Star) : GridLength.Auto;
         }
     }
 
@@ -96,11 +51,6 @@ namespace Telerik.Windows.Controls
         public static readonly DependencyProperty IsVisibleProperty = Register(nameof(IsVisible), typeof(bool), true);
         public static readonly DependencyProperty WidthProperty = Register(nameof(Width), typeof(GridViewLength), GridViewLength.Auto);
         public static readonly DependencyProperty DisplayIndexProperty = Register(nameof(DisplayIndex), typeof(int), -1);
-        public static readonly DependencyProperty IsReadOnlyProperty = Register(nameof(IsReadOnly), typeof(bool), false);
-        public static readonly DependencyProperty IsResizableProperty = Register(nameof(IsResizable), typeof(bool), true);
-        public static readonly DependencyProperty IsFilterableProperty = Register(nameof(IsFilterable), typeof(bool), true);
-        public static readonly DependencyProperty IsGroupableProperty = Register(nameof(IsGroupable), typeof(bool), true);
-        public static readonly DependencyProperty TagProperty = Register(nameof(Tag), typeof(object), null);
 
         private static int s_nextId;
 
@@ -142,35 +92,16 @@ namespace Telerik.Windows.Controls
             set => SetValue(DisplayIndexProperty, value);
         }
 
-        public bool IsReadOnly
-        {
-            get => (bool)GetValue(IsReadOnlyProperty);
-            set => SetValue(IsReadOnlyProperty, value);
-        }
+        // Kept only: cells are shown as text, and columns are not resized, filtered or grouped.
+        public bool IsReadOnly { get; set; }
 
-        public bool IsResizable
-        {
-            get => (bool)GetValue(IsResizableProperty);
-            set => SetValue(IsResizableProperty, value);
-        }
+        public bool IsResizable { get; set; } = true;
 
-        public bool IsFilterable
-        {
-            get => (bool)GetValue(IsFilterableProperty);
-            set => SetValue(IsFilterableProperty, value);
-        }
+        public bool IsFilterable { get; set; } = true;
 
-        public bool IsGroupable
-        {
-            get => (bool)GetValue(IsGroupableProperty);
-            set => SetValue(IsGroupableProperty, value);
-        }
+        public bool IsGroupable { get; set; } = true;
 
-        public object Tag
-        {
-            get => GetValue(TagProperty);
-            set => SetValue(TagProperty, value);
-        }
+        public object Tag { get; set; }
 
         public string Name { get; set; }
 

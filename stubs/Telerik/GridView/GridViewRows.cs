@@ -194,6 +194,6 @@ namespace Telerik.Windows.Controls.GridView
             Column = column;
         }
 
-        public GridViewColumn Column { get; set; }
+        public GridViewColumn Column { get; }
     }
 }

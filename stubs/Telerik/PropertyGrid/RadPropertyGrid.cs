@@ -14,7 +14,7 @@ namespace Telerik.Windows.Controls
     /// <summary>
     /// Shows Item's browsable properties when AutoGeneratePropertyDefinitions is true. Each
     /// definition is offered to AutoGeneratingPropertyDefinition first, where a handler may rename,
-    /// regroup, give it an EditorTemplate (shown with the item as its content) or cancel it.
+    /// regroup or give it an EditorTemplate (shown with the item as its content).
     /// Without a template a property gets a check box (bool), a combo box (enum) or a text box,
     /// bound two-way unless the property is read-only.
     /// </summary>
@@ -83,10 +83,8 @@ namespace Telerik.Windows.Controls
                     SourceProperty = new ItemPropertyInfo(descriptor.Name, descriptor.PropertyType, descriptor)
                 };
 
-                var args = new AutoGeneratingPropertyDefinitionEventArgs(definition);
-                AutoGeneratingPropertyDefinition?.Invoke(this, args);
-                if (!args.Cancel)
-                    definitions.Add(definition);
+                AutoGeneratingPropertyDefinition?.Invoke(this, new AutoGeneratingPropertyDefinitionEventArgs(definition));
+                definitions.Add(definition);
             }
 
             foreach (IGrouping<string, PropertyDefinition> group in definitions.GroupBy(d => d.GroupName ?? string.Empty))
@@ -181,7 +179,7 @@ namespace Telerik.Windows.Controls.Data.PropertyGrid
         public DataTemplate EditorTemplate { get; set; }
     }
 
-    public class AutoGeneratingPropertyDefinitionEventArgs : CancelEventArgs
+    public class AutoGeneratingPropertyDefinitionEventArgs : EventArgs
     {
         public AutoGeneratingPropertyDefinitionEventArgs(PropertyDefinition propertyDefinition)
         {

@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 
 namespace DevLib.Controls.Model {
@@ -18,7 +17,7 @@ namespace DevLib.Controls.Model {
     [XmlType ( "Control" )]
     [XmlInclude ( typeof ( DxmlTextBox ) )]
     [XmlInclude ( typeof ( DxmlComboBox ) )]
-    public class DxmlControlBase : DxmlBase, IDxmlControl, INotifyPropertyChanged {
+    public class DxmlControlBase : DxmlBase, IDxmlControl {
         private XMLControlTypes m_type;
         private String          m_name;
         private String          m_friendlyName;
@@ -127,20 +126,6 @@ namespace DevLib.Controls.Model {
             }
 
             OnPropertyChanged ( nameof ( HasItems ) );
-        }
-
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        protected virtual void OnPropertyChanged ( [CallerMemberName] String propertyName = null ) {
-            PropertyChanged?.Invoke ( this, new PropertyChangedEventArgs ( propertyName ) );
-        }
-
-        private void SetField<T> ( ref T field, T value, [CallerMemberName] String propertyName = null ) {
-            if( System.Collections.Generic.EqualityComparer<T>.Default.Equals ( field, value ) )
-                return;
-
-            field = value;
-            OnPropertyChanged ( propertyName );
         }
     }
 }

@@ -245,25 +245,5 @@ namespace DevLib.Controls.Model {
 
             return str;
         }
-
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        protected virtual void OnPropertyChanged ( [CallerMemberName] String propertyName = null ) {
-            PropertyChanged?.Invoke ( this, new PropertyChangedEventArgs ( propertyName ) );
-        }
-
-        /// <summary>
-        /// Returns false and raises nothing when the default comparer finds the values equal.
-        /// </summary>
-        protected bool SetField<T> ( ref T field,
-                                     T     value,
-                                     [CallerMemberName] String   propertyName = null ) {
-            if( EqualityComparer<T>.Default.Equals( field, value ) )
-                return false;
-
-            field = value;
-            OnPropertyChanged ( propertyName );
-            return true;
-        }
     }
 }
