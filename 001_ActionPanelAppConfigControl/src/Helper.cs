@@ -103,13 +103,12 @@ namespace ActionPanel.AppConfigControl
 			// If the type attribute is missing or does not parse, TryParse leaves the enum at its
 			// default, so it is set to String first.
 			ConfigControlEnums.ConfigControlType configControlType = ConfigControlEnums.ConfigControlType.String;
-			// A type that parses but has no case below, such as Json or Dxml, falls through to the
-			// default branch and returns null.
 			Enum.TryParse<ConfigControlEnums.ConfigControlType>(xElement.Attribute("type")?.Value, out configControlType);
 			switch (configControlType)
 			{
 			case ConfigControlEnums.ConfigControlType.String:
 			case ConfigControlEnums.ConfigControlType.Regex:
+			case ConfigControlEnums.ConfigControlType.Json:
 				// Settings read from XML get no id, the component "Default" and an empty
 				// description. A missing name attribute throws a NullReferenceException.
 				return new ConfigControlSetting<string>(0, "Default", xElement.Attribute("name").Value, xElement.Value, "", configControlType);
@@ -131,6 +130,7 @@ namespace ActionPanel.AppConfigControl
 				return new ConfigControlSetting<string>(0, "Default", xElement.Attribute("name").Value, sqlformat.GetFormattedSQLString(), "", configControlType);
 			}
 			case ConfigControlEnums.ConfigControlType.Xml:
+			case ConfigControlEnums.ConfigControlType.Dxml:
 			{
 				// Invalid XML throws here, unlike the variable path below, which falls back to an
 				// empty string.

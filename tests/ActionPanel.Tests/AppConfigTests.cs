@@ -28,17 +28,21 @@ namespace ActionPanel.Tests
                 Setting("MaxComputers", "Integer", "25"), Setting("ShowPing", "Boolean", "True"),
                 Setting("Start", "Time", when.ToString()), Setting("Until", "DateTime", when.ToString()),
                 Setting("Layout", "Xml", "<a><b/></a>"), Setting("Untyped", "Nonsense", "text"),
+                Setting("Form", "Dxml", "<Form><Field/></Form>"), Setting("Data", "Json", "{\"a\":1}"),
+                Setting("Computers", "Query", "select Name from v_R_System"),
             };
             List<IControlSetting> settings = elements.Select(e => e.XElementToSetting()).ToList();
 
-            Assert.Equal(new object[] { "Action Panel", "^PC\\d+$", 25, true, when, when, XDocument.Parse("<a><b/></a>").ToString(), "text" },
+            Assert.Equal(new object[] { "Action Panel", "^PC\\d+$", 25, true, when, when, XDocument.Parse("<a><b/></a>").ToString(), "text",
+                    XDocument.Parse("<Form><Field/></Form>").ToString(), "{\"a\":1}", "SELECT Name" + Environment.NewLine + "FROM v_R_System" },
                 settings.Select(s => s.GetValue()).ToArray());
             Assert.Equal(ControlType.String, settings[7].Type);
-            Assert.Null(Setting("Data", "Json", "{}").XElementToSetting());
+            Assert.Equal(new[] { ControlType.Dxml, ControlType.Json, ControlType.Query }, settings.Skip(8).Select(s => s.Type).ToArray());
 
             Assert.True(settings[2].TrySetValue("40"));
             Assert.False(settings[3].TrySetValue("maybe"));
             Assert.True(settings[3].TrySetValue(false));
+            Assert.True(settings[9].TrySetValue("{\"a\":2}"));
 
             // MainWindow's Apply: a new <configuration> of the settings, read back by Descendants("setting").
             string file = Path.GetTempFileName();
@@ -50,6 +54,7 @@ namespace ActionPanel.Tests
                 Assert.Equal(settings.Select(s => s.GetValue()), reread.Select(s => s.GetValue()));
                 Assert.Equal(40, reread[2].GetValue());
                 Assert.Equal(false, reread[3].GetValue());
+                Assert.Equal("{\"a\":2}", reread[9].GetValue());
             }
             finally
             {
