@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 
@@ -13,9 +14,11 @@ public class FileData {
         Icon     = icon;
     }
 
+    [Browsable(false)]
     public Image    Icon     { get; }
     public string   Name     => FileInfo.Name;
     public string   Size     => ShareBrowserControl.BytesToString(FileInfo.Length);
     public DateTime Modified => FileInfo.LastWriteTime;
+    [Browsable(false)]
     public FileInfo FileInfo { get; }
 }

@@ -56,8 +56,13 @@ namespace ActionPanel.GUI.Views.Dialogs
 
             ViewModel.LanguageTranslater = languageTranslater;
             // Re-raises the view model's Applied event with the dialog as sender, so subscribers
-            // never see the view model.
-            ViewModel.Applied += (sender, args) => Applied?.Invoke(this, args);
+            // never see the view model; the dialog closes afterwards unless a handler cancelled.
+            ViewModel.Applied += (sender, args) =>
+            {
+                Applied?.Invoke(this, args);
+                if (!args.Cancel)
+                    OnApply(this, null);
+            };
 
             // Owner must be set before the dialog is shown so that it opens centred on the main
             // window.
