@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
@@ -110,6 +111,22 @@ namespace ActionPanel
             // Nothing gives the program's version on the server apart from the server's own.
             new AboutDialog(Title, m_dataAccess.WebServiceVersion, m_dataAccess.WebServiceVersion, m_dataAccess.GetLicenseInfo(),
                 m_dataAccess.CurrentUser, actionPanel.ViewModel.LanguageTranslater, actionPanel.ViewModel.AdminMode).ShowDialog();
+        }
+
+        /// <summary>
+        /// Admin edits of the groups and actions are kept only until saved: with unsaved changes
+        /// closing asks to save them, to close without them or to stay. Only admin mode is asked,
+        /// as outside it the manager holds just the groups the user may see.
+        /// </summary>
+        private void Window_Closing(object sender, CancelEventArgs e)
+        {
+            if (!actionPanel.ViewModel.AdminMode || !actionPanel.ViewModel.ActionManager.HasChanges())
+                return;
+
+            MessageBoxResult result = MessageBox.Show(this, "The configuration has unsaved changes. Save them?", Title, MessageBoxButton.YesNoCancel, MessageBoxImage.Question);
+            if (result == MessageBoxResult.Yes)
+                actionPanel.ViewModel.ActionManager.SaveXMLConfigFile();
+            e.Cancel = result == MessageBoxResult.Cancel;
         }
     }
 }

@@ -82,7 +82,7 @@ INSERT INTO CollectionFolders (ContainerNodeID, ParentContainerNodeID, Name, Obj
     (16777219, 16777217, 'Browsers', 5000),
     (16777220, 0, 'Operating systems', 5000);
 
-INSERT INTO RoleMembers (Role, UserName) VALUES ('ActionPanelUsers', '*');
+INSERT INTO RoleMembers (Role, UserName) VALUES ('ActionPanelUsers', '*'), ('ActionPanelAdmins', '*');
 
 INSERT INTO PluginVersionConfig (Name, Version, LastUpdate, Functions, Description, HelpLink) VALUES
     ('ClientActionsPlugin', '1.0.0.0', '2024-03-01 12:00:00', 'Restart;Services;ComputerLists;Ping', 'Client actions', 'http://127.0.0.1/help/ClientActionsPlugin');

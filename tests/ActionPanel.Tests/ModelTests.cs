@@ -92,7 +92,7 @@ namespace ActionPanel.Tests
             Assert.Equal((int)PingErrorCodes.Success, dataAccess.Ping("PC0001"));
             Assert.NotEqual((int)PingErrorCodes.Success, dataAccess.Ping("PC0002"));
             Assert.True(dataAccess.IsInRole("ActionPanelUsers"));
-            Assert.False(dataAccess.IsAdmin);
+            Assert.True(dataAccess.IsAdmin);
             Assert.Contains(dataAccess.GetComputerLists(dataAccess.RequestingUser).Tables[0].Rows.Cast<DataRow>(), row => (string)row["Name"] == "Servers");
 
             string file = Path.GetTempFileName();

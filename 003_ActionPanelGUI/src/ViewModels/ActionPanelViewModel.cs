@@ -87,6 +87,8 @@ namespace ActionPanel.GUI.ViewModels
         public ICommand NewSeparatorCommand { get; }
         public ICommand NewFunctionGroupCommand { get; }
         public ICommand SaveCommand { get; }
+        public ICommand ExportCommand { get; }
+        public ICommand ImportCommand { get; }
 
         #endregion
 
@@ -99,6 +101,8 @@ namespace ActionPanel.GUI.ViewModels
             NewSeparatorCommand = new RelayCommand(OnNewSeparator);
             NewFunctionGroupCommand = new RelayCommand(o => OnNewFunctionGroup());
             SaveCommand = new RelayCommand(o => ActionManager.SaveXMLConfigFile());
+            ExportCommand = new RelayCommand(o => OnExport());
+            ImportCommand = new RelayCommand(o => OnImport());
         }
 
         #endregion
@@ -393,6 +397,41 @@ namespace ActionPanel.GUI.ViewModels
             FunctionGroup functionGroup = m_adminHelper.CreateFunctionGroup(ActionManager);
             ActionManager.FunctionGroups.Add(functionGroup);
             OnEdit(functionGroup);
+        }
+
+        /// <summary>
+        /// Writes the configuration as it is edited now, saved or not, to a file.
+        /// </summary>
+        private void OnExport()
+        {
+            var sfd = new Microsoft.Win32.SaveFileDialog { Filter = "XML|*.xml", FileName = "ControlPanelConfig.xml" };
+            if (sfd.ShowDialog() == true)
+                ActionManager.ExportXmlConfigFile(sfd.FileName);
+        }
+
+        /// <summary>
+        /// Stores a file as the configuration and shows its groups; a file the schema refuses
+        /// changes nothing and its error is shown.
+        /// </summary>
+        private void OnImport()
+        {
+            var ofd = new Microsoft.Win32.OpenFileDialog { Filter = "XML|*.xml" };
+            if (ofd.ShowDialog() != true)
+                return;
+
+            try
+            {
+                ActionManager.ImportXmlConfigFile(ofd.FileName);
+            }
+            catch (Exception ex)
+            {
+                StatusManager.Instance.ShowMessage(ex.Message, FLibErrorLevels.Error);
+                return;
+            }
+
+            // The manager read the groups into new collections.
+            OnPropertyChanged(nameof(FunctionGroups));
+            SelectedFunctionGroup = FunctionGroups.FirstOrDefault();
         }
 
         #endregion

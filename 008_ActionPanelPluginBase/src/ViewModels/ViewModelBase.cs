@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
 using ActionPanel.PluginBase.Annotations;
 using ActionPanel.PluginBase.Interfaces;
 
@@ -16,10 +15,10 @@ namespace ActionPanel.PluginBase.ViewModels
         public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
-        /// CallerMemberName supplies the property name when a setter calls this without an argument.
+        /// Without a name (null) every binding of the view model is refreshed.
         /// </summary>
         [NotifyPropertyChangedInvocator]
-        protected virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)
+        protected virtual void OnPropertyChanged(string propertyName = null)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }

@@ -204,8 +204,15 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
                 }
 
                 OnPropertyChanged(nameof(CurrentAppConfigInstance));
+                OnPropertyChanged(nameof(Variables));
             }
         }
+
+        /// <summary>
+        /// The names of the current configuration set's variables (the default set without a
+        /// selection), which the Argument menu inserts as text.
+        /// </summary>
+        public IEnumerable<string> Variables => m_applicationVariables?.FirstOrDefault(pair => pair.Key.Equals(CurrentAppConfigInstance?.InstanceID ?? Guid.Empty)).Value?.Keys;
 
         public string CurrentDescription
         {

@@ -163,8 +163,6 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
                     Owner = Application.Current.MainWindow
                 };
 
-                m_assignmentDialog.ItemAdded += AssignmentDialog_OnItemAdded;
-
                 m_initialized = true;
             }
             catch (Exception exc)
@@ -285,7 +283,8 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
                 }
                 else
                 {
-                    LanguageTranslater.Translations.Add(e.KeyName, row[LanguageTranslationFactory.CurrentLanguage].ToString());
+                    // Stored upper-cased, as Translate looks keys up.
+                    LanguageTranslater.Translations[e.KeyName.ToUpper()] = row[LanguageTranslationFactory.CurrentLanguage].ToString();
                     id = Convert.ToInt32(query_return);
                 }
 
@@ -318,7 +317,11 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
         private void OnCreateTranslationKey(object objKeyName)
         {
             var keyName = string.Empty;
+            // The dialog is shared by all editors: only the editor whose "+" was clicked gets the
+            // new key, for as long as the (modal) dialog is open.
+            m_assignmentDialog.ItemAdded += AssignmentDialog_OnItemAdded;
             m_assignmentDialog.ShowDialog(string.Empty, keyName);
+            m_assignmentDialog.ItemAdded -= AssignmentDialog_OnItemAdded;
         }
 
         #endregion

@@ -5,6 +5,7 @@ using ActionPanel.GUI.ViewModels.ControlPanelConfig;
 using ActionPanel.Model;
 using ActionPanel.Model.ActionManagement;
 using ActionPanel.PluginBase.Interfaces;
+using Telerik.Windows.Controls;
 
 
 
@@ -17,6 +18,10 @@ namespace ActionPanel.GUI.Views.ControlPanelConfig
     /// </summary>
     public partial class FunctionGroupConfig
     {
+        #region Members
+        RadContextMenu m_ctmMoveTo;
+        #endregion
+
         #region Properties
 
         /// <summary>
@@ -37,6 +42,10 @@ namespace ActionPanel.GUI.Views.ControlPanelConfig
             // has its services when the group arrives.
             ViewModel.Initialize(dataAccess, languageTranslater);
             ViewModel.CurrentFunctionGroup = functionGroup;
+
+            // The menu is a resource, outside the visual tree, so it is tied to its button here.
+            m_ctmMoveTo = (RadContextMenu)this.FindResource("ctmMoveTo");
+            m_ctmMoveTo.PlacementTarget = btnMoveTo;
         }
 
         #endregion
@@ -58,6 +67,11 @@ namespace ActionPanel.GUI.Views.ControlPanelConfig
         {
             if (e.ChangedButton == MouseButton.Left)
                 ViewModel.EditIconCommand.Execute(null);
+        }
+
+        private void btnMoveTo_OnClick(object sender, RoutedEventArgs e)
+        {
+            m_ctmMoveTo.IsOpen = true;
         }
 
         #endregion

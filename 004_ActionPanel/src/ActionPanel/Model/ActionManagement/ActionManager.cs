@@ -719,6 +719,7 @@ namespace ActionPanel.Model.ActionManagement
         /// <summary>
         /// The file is checked against the embedded schema before it is stored. The handler throws
         /// on the first error or warning, so an invalid file never replaces the configuration.
+        /// The stored configuration is then read again, so FunctionGroups holds the imported groups.
         /// </summary>
         public void ImportXmlConfigFile(string fileName)
         {
@@ -735,6 +736,7 @@ namespace ActionPanel.Model.ActionManagement
                     throw args.Exception;
                 });
                 ActionPanel.DataAccess.ApplicationVariables.SetApplicationVariable("ControlPanelConfig", indentDoc.ToString());
+                LoadXMLConfigFile();
             }
             catch (Exception ex)
             {
