@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using ActionPanel.GUI.ComputerListEditor;
 using ActionPanel.GUI.Dialogs;
 using ActionPanel.GUI.Helpers;
 using ActionPanel.GUI.Views.Computers;
@@ -85,6 +86,10 @@ namespace ActionPanel
             var users = new UserSearchResultControl();
             users.InitAsync(dataAccess);
             actionPanel.ViewModel.AddTab(translater.Translate("USERS", true), users, false);
+
+            var computerLists = new ComputerListEditorControl();
+            computerLists.Initialize(dataAccess);
+            actionPanel.ViewModel.AddTab(translater.Translate("COMPUTER_LISTS", true), computerLists, false);
 
             m_dataAccess = dataAccess;
             loginPanel.Visibility = Visibility.Collapsed;
