@@ -15,7 +15,7 @@ public class ControlDesigner(ILogging logging) : DevLib.Controls.ControlDesigner
             case XMLControlTypes.CheckBox:
                 var checkBoxXmlControl = new DxmlTextBox
                 {
-                    IsInternal = isInternal, Name = name, Mask = mask, Description = description, IsEnabled = isEnabled, IsMandatory = isMandatory, IsReadOnly = isReadOnly, ValidationRegex = validationRegex,
+                    IsInternal = isInternal, Name = name, Mask = mask, Description = description, IsEnabled = isEnabled, IsVisible = isVisible, IsMandatory = isMandatory, IsReadOnly = isReadOnly, ValidationRegex = validationRegex,
                     XMLItems = new()
                 };
 
@@ -48,6 +48,7 @@ public class ControlDesigner(ILogging logging) : DevLib.Controls.ControlDesigner
 
                 var comboBoxXmlControl = new DxmlComboBox();
                 comboBoxXmlControl.IsEnabled = isEnabled;
+                comboBoxXmlControl.IsVisible = isVisible;
                 comboBoxXmlControl.IsInternal = isInternal;
                 comboBoxXmlControl.Name = name;
                 comboBoxXmlControl.Description = description;
@@ -83,13 +84,16 @@ public class ControlDesigner(ILogging logging) : DevLib.Controls.ControlDesigner
                 var textBoxXmlControl = new DxmlTextBox
                 {
                     IsEnabled = isEnabled,
+                    IsVisible = isVisible,
                     IsInternal = isInternal,
                     Name = name,
                     Description = description,
                     IsMandatory = isMandatory,
                     IsReadOnly = isReadOnly,
                     Mask = mask,
-                    ValidationRegex = validationRegex
+                    ValidationRegex = validationRegex,
+                    // The saved items (the text item with its value and rules) are added after this
+                    XMLItems = new()
                 };
 
                 // Reset property values if control is disabled
@@ -115,6 +119,14 @@ public class ControlDesigner(ILogging logging) : DevLib.Controls.ControlDesigner
                 }
 
                 return textBoxXmlControl;
+
+            // XMLControlTypes.DateTime, as the editor's "Add date/time" makes it
+            case XMLControlTypes.DateTime:
+                return new DxmlControlBase
+                {
+                    Type = type, Name = name, FriendlyName = string.IsNullOrEmpty(friendlyName) ? name : friendlyName, Description = description,
+                    IsEnabled = isEnabled, IsVisible = isVisible, IsInternal = isInternal, IsMandatory = isMandatory, IsReadOnly = isReadOnly
+                };
 
             default:
                 return null;

@@ -1,6 +1,7 @@
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows;
 using System.Windows.Input;
 using System.Xml;
@@ -154,6 +155,11 @@ public class MainViewModel : ViewModelBase
 	public IEnumerable<DxmlControlBase> TextBoxItems => Items.Where(item => item.Type == XMLControlTypes.TextBox);
 
 	public IEnumerable<DxmlControlBase> ComboBoxBoxItems => Items.Where(item => item.Type == XMLControlTypes.ComboBox);
+
+	/// <summary>
+	/// The controls a rule can name as its target: the text boxes and the combo boxes.
+	/// </summary>
+	public IEnumerable<DxmlControlBase> TargetControls => TextBoxItems.Concat(ComboBoxBoxItems);
 
 	public Visibility ItemsVisibility => SelectedControl?.GetType() == typeof(DxmlComboBox) ? Visibility.Visible : Visibility.Collapsed;
 
@@ -318,6 +324,7 @@ public class MainViewModel : ViewModelBase
 			RaisePropertyChanged(() => Items);
 			RaisePropertyChanged(() => TextBoxItems);
 			RaisePropertyChanged(() => ComboBoxBoxItems);
+			RaisePropertyChanged(() => TargetControls);
 		};
 	}
 
@@ -440,6 +447,11 @@ public class MainViewModel : ViewModelBase
 
 	private void OnValidateName(ValidateCellEventArgs e)
 	{
+		if (e.Row.Path != "Name")
+		{
+			return;
+		}
+
 		if (Equals(e.NewValue, e.OldValue))
 		{
 			return;
@@ -508,7 +520,7 @@ public class MainViewModel : ViewModelBase
 
 		if (SaveFileDialogService.ShowDialog())
 		{
-			File.WriteAllText(SaveFileDialogService.File.GetFullName(), Serialize(Items));
+			File.WriteAllText(SaveFileDialogService.File.GetFullName(), Serialize(Items), Encoding.Unicode);
 		}
 	}
 
@@ -597,10 +609,10 @@ public class MainViewModel : ViewModelBase
 			// The preview always uses the same fixed temp file name, so each test run overwrites
 			// the previous file.
 			var p = Path.Combine(Path.GetTempPath(), "dynamic_gui_editor_temp.dxml");
-			await File.WriteAllTextAsync(p, xml);
+			await File.WriteAllTextAsync(p, xml, Encoding.Unicode);
 
 			// The relative exe path is resolved against the current working directory.
-			Process.Start(new ProcessStartInfo("DynamicTestGui\\DynamicTestGui.exe", p)
+			Process.Start(new ProcessStartInfo("DynamicTestGui\\DynamicTestGui.exe", $"\"{p}\"")
 			{
 				WindowStyle = ProcessWindowStyle.Normal
 			});

@@ -68,6 +68,8 @@ namespace DevExpress.Xpf.PropertyGrid
         /// </summary>
         public ObservableCollection<RowData> Rows => (ObservableCollection<RowData>)GetValue(RowsProperty);
 
+        public List<PropertyDefinition> PropertyDefinitions { get; } = new List<PropertyDefinition>();
+
         public override void OnApplyTemplate()
         {
             base.OnApplyTemplate();

@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Windows;
 using System.Windows.Input;
 using DevExpress.Mvvm;
 
@@ -36,6 +37,7 @@ namespace DevExpress.Xpf.PropertyGrid
             Path = property != null ? property.Name : $"[{index}]";
             FullPath = parent == null ? Path : property != null ? parent.FullPath + "." + Path : parent.FullPath + Path;
             Header = property != null ? property.DisplayName : Path;
+            CellTemplate = owner.PropertyDefinitions.FirstOrDefault(definition => definition.Type == property?.PropertyType)?.CellTemplate;
 
             if (property != null && source is INotifyPropertyChanged notifying)
             {
@@ -60,7 +62,24 @@ namespace DevExpress.Xpf.PropertyGrid
 
         public string Header { get; }
 
-        public object Value => m_property != null ? m_property.GetValue(m_source) : ((IList)m_source)[m_index];
+        /// <summary>
+        /// The value; setting it (from a CellTemplate's editor) validates and stores it.
+        /// </summary>
+        public object Value
+        {
+            get => m_property != null ? m_property.GetValue(m_source) : ((IList)m_source)[m_index];
+            set => m_owner.Store(this, Value, value);
+        }
+
+        /// <summary>
+        /// The row above, e.g. the object whose property this row is.
+        /// </summary>
+        public RowData Parent => m_parent;
+
+        /// <summary>
+        /// The CellTemplate of the PropertyDefinition for this property's type, or null.
+        /// </summary>
+        public DataTemplate CellTemplate { get; }
 
         /// <summary>
         /// The object the child rows edit: the row's value.
@@ -79,7 +98,7 @@ namespace DevExpress.Xpf.PropertyGrid
             get
             {
                 object value = Value;
-                return value != null && !(value is string) && !value.GetType().IsPrimitive && !value.GetType().IsEnum
+                return value != null && CellTemplate == null && !(value is string) && !value.GetType().IsPrimitive && !value.GetType().IsEnum
                        && !(value is decimal) && !(value is DateTime) && !(value is Guid) && !(value is TimeSpan);
             }
         }
