@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 using DevLib;
@@ -119,6 +120,35 @@ namespace ActionPanel.Tests
             Assert.Equal("llll", document.SelectSingleNode("/Controls/Control[3]/@Mask").Value);
             Assert.Equal("^[A-Z]", document.SelectSingleNode("/Controls/Control[3]/ValidationRegex").InnerText);
             Assert.Equal("true", document.SelectSingleNode("/Controls/Control[3]/Items/Item[@Name='Text']/@IsDefault").Value);
+        }
+
+        [Fact]
+        public void SavedFile_ReopensAsSavedInTheEditor()
+        {
+            DxmlRuleBase rule = NewForm();
+            rule.TargetInstance = s_state;
+            s_city.Value = "Munich";
+            s_city.IsVisible = false;
+            DxmlControls.Instance.Add(new DxmlControlBase { Name = "When", Type = XMLControlTypes.DateTime });
+
+            // As the editor's Save and Test write it: through a StringWriter, as UTF-16, to a path with a space.
+            var serializer = new XmlSerializer(DxmlControls.Instance.GetType(), new XmlAttributeOverrides(), null, new XmlRootAttribute("Controls"), null, null);
+            var writer = new StringWriter();
+            serializer.Serialize(writer, DxmlControls.Instance, new XmlSerializerNamespaces(new[] { XmlQualifiedName.Empty }));
+            string file = Path.Combine(Path.GetTempPath(), "dynamic gui editor.dxml");
+            File.WriteAllText(file, writer.ToString(), Encoding.Unicode);
+
+            // DevLib's file loader with the editor's controls (Open and Open from DB build these).
+            var designer = new DynamicGuiEditor.Model.ControlDesigner(null);
+            designer.GenerateXMLControls(file);
+
+            List<DxmlControlBase> controls = designer.Controls.Cast<DxmlControlBase>().ToList();
+            Assert.Equal("Country State City When", string.Join(" ", controls.Select(control => control.Name)));
+            var city = Assert.IsType<DxmlTextBox>(controls[2]);
+            Assert.Equal("Munich", Assert.Single(city.Items).Value);
+            Assert.False(city.IsVisible);
+            Assert.Equal(XMLControlTypes.DateTime, controls[3].Type);
+            Assert.Equal("State", controls[0].XMLItems[0].Rules.Single().Target);
         }
 
         [Fact]
