@@ -1,7 +1,9 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Threading;
 using ActionPanel.GUI.Dialogs;
 using ActionPanel.GUI.Helpers;
 using ActionPanel.GUI.Views.Computers;
@@ -10,6 +12,7 @@ using ActionPanel.GUI.Views.DynamicGridView;
 using ActionPanel.Model;
 using ActionPanel.Model.LanguageManagement;
 using ActionPanel.PluginBase;
+using ActionPanel.PluginBase.Enums;
 using ActionPanel.PluginBase.Interfaces;
 using Telerik.Windows.DragDrop;
 
@@ -89,6 +92,40 @@ namespace ActionPanel
             m_dataAccess = dataAccess;
             loginPanel.Visibility = Visibility.Collapsed;
             mainPanel.Visibility = Visibility.Visible;
+
+            // The docking layout is saved on exit, as open views save their state, and restored here.
+            var layoutFile = new AppDataFile("DockingLayout.xml");
+            if (layoutFile.Exists())
+                using (Stream stream = File.OpenRead(layoutFile.FullName))
+                    actionPanel.LoadLayout(stream);
+            AppConstants.ApplicationExit += () =>
+            {
+                using (Stream stream = File.Create(layoutFile.FullName))
+                    actionPanel.SaveLayout(stream);
+            };
+
+            // After IdleTimeoutSeconds without input (ten seconds before the server expires the
+            // session) the web service gets a new session; 0 means no idle timeout.
+            if (dataAccess.IdleTimeoutSeconds > 0)
+            {
+                var idleTimer = new DispatcherTimer { Interval = TimeSpan.FromSeconds(dataAccess.IdleTimeoutSeconds) };
+                idleTimer.Tick += (sender, e) => OnIdle(dataAccess);
+                PreviewKeyDown += (sender, e) => { idleTimer.Stop(); idleTimer.Start(); };
+                PreviewMouseDown += (sender, e) => { idleTimer.Stop(); idleTimer.Start(); };
+                idleTimer.Start();
+            }
+        }
+
+        private static void OnIdle(DataAccess dataAccess)
+        {
+            try
+            {
+                dataAccess.ReinitializeWebService();
+            }
+            catch (Exception ex)
+            {
+                StatusManager.Instance.SetStatus(ex.Message, FLibErrorLevels.Error);
+            }
         }
 
         /// <summary>

@@ -25,18 +25,10 @@ INSERT INTO ApplicationVariables (Component, Name, Type, Value, Description, Ins
       </Actions>
     </FunctionGroup>
     <FunctionGroup IsContextGroup="False" IsEnabled="True" Name="Administration" Caption="ADMINISTRATION" Icon="Admin.png" RequiredGroupMembership="ActionPanelAdmins">
-      <Actions>
-        <Action ApplicationVariablesInstanceID="00000000-0000-0000-0000-000000000000" IsEnabled="True" Description="Edits the computer lists" Name="COMPUTER_LISTS" Caption="COMPUTER_LISTS" Icon="List.png" RequiredGroupMembership="ActionPanelAdmins" IsSingleton="True" SelectedComputer="None">
-          <Reference Argument="" Function="ComputerLists" FunctionParameter="" Assembly="ClientActionsPlugin" RequiredDirectory="Scripts" MinVersion="" MaxVersion="" />
-        </Action>
-      </Actions>
+      <Actions />
     </FunctionGroup>
     <FunctionGroup IsContextGroup="True" IsEnabled="True" Name="Context" Caption="CONTEXT" Icon="" RequiredGroupMembership="ActionPanelUsers">
-      <Actions>
-        <Action ApplicationVariablesInstanceID="00000000-0000-0000-0000-000000000000" IsEnabled="True" Description="Pings the selected computers" Name="PING" Caption="PING" Icon="Ping.png" RequiredGroupMembership="ActionPanelUsers" IsSingleton="False" SelectedComputer="Multiple">
-          <Reference Argument="" Function="Ping" FunctionParameter="{COMPUTERNAME}" Assembly="ClientActionsPlugin" RequiredDirectory="" MinVersion="" MaxVersion="" />
-        </Action>
-      </Actions>
+      <Actions />
     </FunctionGroup>
   </FunctionGroups>
 </ControlPanelConfig>',
@@ -56,10 +48,47 @@ INSERT INTO LanguageAssignment (Component, KeyName, en, de) VALUES
     ('ActionPanel', 'CONTEXT', 'Context', 'Kontext'),
     ('ActionPanel', 'RESTART_COMPUTER', 'Restart computer', 'Computer neu starten'),
     ('ActionPanel', 'SERVICES', 'Services', 'Dienste'),
-    ('ActionPanel', 'COMPUTER_LISTS', 'Computer lists', 'Computerlisten'),
-    ('ActionPanel', 'PING', 'Ping', 'Ping'),
     ('ActionPanel', 'PLUGIN_NOT_FOUND', 'The plugin was not found on the server.', 'Das Plugin wurde auf dem Server nicht gefunden.'),
     ('ActionPanel', 'Ping_Failed_Message', 'Ping of {0} failed.', NULL),
+    ('ActionPanel', 'PING_SUCCEEDED_MESSAGE', 'Ping of {0} succeeded.', 'Ping von {0} erfolgreich.'),
+    ('ActionPanel', 'PING_REQUEST', 'Ping', 'Ping'),
+    ('ActionPanel', 'COMPUTER_NOT_REACHABLE', 'The computer is not reachable:', 'Der Computer ist nicht erreichbar:'),
+    ('ActionPanel', 'COMPUTERS', 'Computers', 'Computer'),
+    ('ActionPanel', 'USERS', 'Users', 'Benutzer'),
+    ('ActionPanel', 'CLOSE', 'Close', 'Schließen'),
+    ('ActionPanel', 'CLOSE_ALL', 'Close all', 'Alle schließen'),
+    ('ActionPanel', 'CLOSE_ALL_BUT_THIS', 'Close all but this', 'Alle anderen schließen'),
+    ('ActionPanel', 'DETACH', 'Detach', 'Abdocken'),
+    ('ActionPanel', 'MULTIPLE_COMPUTERS', 'Multiple computers', 'Mehrere Computer'),
+    ('ActionPanel', 'SELECT_ONE_COMPUTER', 'Select one computer.', 'Wählen Sie einen Computer.'),
+    ('ActionPanel', 'SELECT_ONLY_ONE_COMPUTER', 'Select only one computer.', 'Wählen Sie nur einen Computer.'),
+    ('ActionPanel', 'SELECT_AT_LEAST_ONE_COMPUTER', 'Select at least one computer.', 'Wählen Sie mindestens einen Computer.'),
+    ('ActionPanel', 'ACTION_NOT_FOUND', 'Action not found', 'Aktion nicht gefunden'),
+    ('ActionPanel', 'Logged in user:', 'Logged in user:', 'Angemeldeter Benutzer:'),
+    ('ActionPanel', 'Web service version:', 'Web service version:', 'Webdienst-Version:'),
+    ('ActionPanel', 'Application version:', 'Application version:', 'Anwendungsversion:'),
+    ('ActionPanel', 'Application version on server:', 'Application version on server:', 'Anwendungsversion auf dem Server:'),
+    ('ActionPanel', 'License:', 'License:', 'Lizenz:'),
+    ('ActionPanel', 'Expiration date:', 'Expiration date:', 'Ablaufdatum:'),
+    ('ActionPanel', 'Domains:', 'Domains:', 'Domänen:'),
+    ('ActionPanel', 'Site codes:', 'Site codes:', 'Standortcodes:'),
+    ('ActionPanel', 'EDIT', 'Edit', 'Bearbeiten'),
+    ('ActionPanel', 'ADMIN_TITLE', 'ActionPanel administration', 'ActionPanel-Verwaltung'),
+    ('ActionPanel', 'Q_DELETE_ACTION', 'Delete this entry?', 'Diesen Eintrag löschen?'),
+    ('ActionPanel', 'Q_DELETE_APPCONFIG', 'Delete this configuration?', 'Diese Konfiguration löschen?'),
+    ('ActionPanel', 'ERROR_APPCONFIG_EXISTS', 'This configuration already exists.', 'Diese Konfiguration gibt es schon.'),
+    ('ActionPanel', 'LOADING_IMAGES', 'Loading images ...', 'Bilder werden geladen ...'),
+    ('ActionPanel', 'LOADING_IMAGE_KEYWORDS', 'Loading image keywords ...', 'Bildschlagwörter werden geladen ...'),
+    ('ActionPanel', 'DEVICE_COLLECTIONS', 'Device collections', 'Gerätesammlungen'),
+    ('ActionPanel', 'CONFIGURATION', 'Configuration', 'Konfiguration'),
+    ('ActionPanel', 'READONLY', '(read only)', '(schreibgeschützt)'),
+    ('ActionPanel', 'NEXT', 'Next', 'Weiter'),
+    ('ActionPanel', 'PREVIOUS', 'Previous', 'Zurück'),
+    ('ActionPanel', 'ERROR', 'Error', 'Fehler'),
+    ('ActionPanel', 'ADD', 'Add', 'Hinzufügen'),
+    ('ActionPanel', 'REFRESH', 'Refresh', 'Aktualisieren'),
+    ('ActionPanel', 'TAB_SEPARATED', 'Tab separated', 'Tabulatorgetrennt'),
+    ('ActionPanel', 'CHARACTER_SEPARATED', 'Character separated', 'Zeichengetrennt'),
     ('ClientActionsPlugin', 'RESTART_QUESTION', 'Restart the selected computers?', 'Die gewählten Computer neu starten?');
 
 INSERT INTO Computers (ResourceID, Name, Image, Domain, UserName, OperatingSystem, IPAddress, MACAddress, LastLogon, Reachable) VALUES
@@ -85,7 +114,7 @@ INSERT INTO CollectionFolders (ContainerNodeID, ParentContainerNodeID, Name, Obj
 INSERT INTO RoleMembers (Role, UserName) VALUES ('ActionPanelUsers', '*');
 
 INSERT INTO PluginVersionConfig (Name, Version, LastUpdate, Functions, Description, HelpLink) VALUES
-    ('ClientActionsPlugin', '1.0.0.0', '2024-03-01 12:00:00', 'Restart;Services;ComputerLists;Ping', 'Client actions', 'http://127.0.0.1/help/ClientActionsPlugin');
+    ('ClientActionsPlugin', '1.0.0.0', '2024-03-01 12:00:00', 'Restart;Services', 'Client actions', 'http://127.0.0.1/help/ClientActionsPlugin');
 
 INSERT INTO RequiredDirectoryConfig (Name) VALUES ('Scripts'), ('Logs');
 

@@ -182,6 +182,7 @@ namespace ActionPanel.GUI.ViewModels
             if (openPane != null)
             {
                 m_control.PaneGroup.SelectedItem = openPane;
+                m_control.SelectedItemsControl.Items = pluginInstance.Plugin.SelectedComputers;
                 return;
             }
 
@@ -286,12 +287,11 @@ namespace ActionPanel.GUI.ViewModels
         }
 
         /// <summary>
-        /// Moves the current closable tab into a window of its own; attaching puts it back into a
+        /// Moves the given closable tab into a window of its own; attaching puts it back into a
         /// new tab.
         /// </summary>
-        public void DetachCurrentPlugin()
+        public void DetachCurrentPlugin(RadPane pane)
         {
-            var pane = m_control.PaneGroup.SelectedItem as RadPane;
             var tab = pane?.Tag as TabItemDataModel;
             if (tab == null || tab.IsSpecial)
                 return;

@@ -66,7 +66,10 @@ namespace ActionPanel.GUI.ViewModels
             SecureString password = string.IsNullOrEmpty(EncryptedPassword)
                 ? null
                 : PasswordEncryptor.Decrypt(EncryptedPassword, DataProtectionScope.CurrentUser);
-            dataAccess.Login(Server, Domain, User, password, clearCache);
+            if (string.IsNullOrWhiteSpace(User))
+                dataAccess.Login(Server, clearCache);
+            else
+                dataAccess.Login(Server, Domain, User, password, clearCache);
         }
     }
 }

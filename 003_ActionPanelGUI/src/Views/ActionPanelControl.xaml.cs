@@ -135,7 +135,11 @@ namespace ActionPanel.GUI.Views
 
         private void menuItemDetachPlugin_OnClick(object sender, RadRoutedEventArgs e)
         {
-            this.ViewModel.DetachCurrentPlugin();
+            var contextMenu = ((FrameworkElement)(sender as RadMenuItem))?.Parent as RadContextMenu;
+            if (contextMenu == null)
+                return;
+
+            this.ViewModel.DetachCurrentPlugin(contextMenu.GetClickedElement<RadPane>());
         }
 
         private void closeAll_Click(object sender, RadRoutedEventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Windows.Data;
 
 namespace ActionPanel.PluginBase.DynamicGridView
@@ -7,10 +8,13 @@ namespace ActionPanel.PluginBase.DynamicGridView
     /// One grid column: UniqueName is the key into each row's Data. A blank Translation lets the
     /// grid pick the header from its translations.
     /// </summary>
-    public class DynamicColumn
+    public class DynamicColumn : INotifyPropertyChanged
     {
         // Held as object so the class loads where WPF is absent (the tests run under Mono).
         private object m_valueConverter;
+        private bool m_isVisible = true;
+
+        public event PropertyChangedEventHandler PropertyChanged;
 
         public string UniqueName { get; set; }
 
@@ -18,7 +22,18 @@ namespace ActionPanel.PluginBase.DynamicGridView
 
         public string Translation { get; set; }
 
-        public bool IsVisible { get; set; } = true;
+        /// <summary>
+        /// The grid column of DynamicGridViewControl follows it.
+        /// </summary>
+        public bool IsVisible
+        {
+            get => m_isVisible;
+            set
+            {
+                m_isVisible = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsVisible)));
+            }
+        }
 
         /// <summary>
         /// A column that is not browsable gets no grid column and no entry in the header menu.

@@ -56,7 +56,9 @@ namespace Telerik.Windows.Controls
                 foreach (XElement paneElement in groupElement.Elements("RadPane"))
                 {
                     string key = (string)paneElement.Attribute("Key");
-                    RadPane pane = group.Items.OfType<RadPane>().FirstOrDefault(p => PaneKey(p) == key);
+                    // Only panes not yet put in place are matched, so panes with equal keys (e.g.
+                    // headers of one type without a text) are taken in their saved order.
+                    RadPane pane = group.Items.OfType<RadPane>().Skip(position).FirstOrDefault(p => PaneKey(p) == key);
                     if (pane == null)
                         continue;
 

@@ -87,6 +87,8 @@ namespace Telerik.Windows.Controls.GridView
     /// </summary>
     public class GridViewRow : GridViewRowItem
     {
+        private bool m_selectOnMouseUp;
+
         public GridViewRow()
         {
             Focusable = false;
@@ -104,7 +106,19 @@ namespace Telerik.Windows.Controls.GridView
         protected override void OnMouseLeftButtonDown(MouseButtonEventArgs e)
         {
             base.OnMouseLeftButtonDown(e);
-            GridViewDataControl?.OnRowClicked(this, Keyboard.Modifiers);
+            // A plain press on a selected row keeps the selection until mouse-up, so that all
+            // selected rows can be dragged.
+            m_selectOnMouseUp = IsSelected && Keyboard.Modifiers == ModifierKeys.None;
+            if (!m_selectOnMouseUp)
+                GridViewDataControl?.OnRowClicked(this, Keyboard.Modifiers);
+        }
+
+        protected override void OnMouseLeftButtonUp(MouseButtonEventArgs e)
+        {
+            base.OnMouseLeftButtonUp(e);
+            if (m_selectOnMouseUp)
+                GridViewDataControl?.OnRowClicked(this, ModifierKeys.None);
+            m_selectOnMouseUp = false;
         }
 
         protected override void OnIsSelectedChanged()

@@ -111,6 +111,11 @@ namespace ActionPanel.GUI.Views.DynamicGridView
 
             RowLoaded += OnRowLoaded;
             AutoGeneratingColumn += OnAutoGeneratingColumn;
+
+            // The rows offer the export; the header row has the column menu.
+            ContextMenu = new System.Windows.Controls.ContextMenu();
+            ContextMenu.Items.Add(new MenuItem { Header = "Export CSV", Command = ExportCommand, CommandParameter = ExportTypes.Csv });
+            ContextMenu.Items.Add(new MenuItem { Header = "Export Excel", Command = ExportCommand, CommandParameter = ExportTypes.Excel_Xlsx });
         }
         
         private void OnInitialized(object sender, EventArgs e)
@@ -267,6 +272,8 @@ namespace ActionPanel.GUI.Views.DynamicGridView
                 } 
                 // Keeps the source definition reachable from the grid column.
                 column.Tag = dynamicColumn;
+                // The header menu shows and hides the column through the definition's IsVisible.
+                BindingOperations.SetBinding(column, GridViewColumn.IsVisibleProperty, new Binding(nameof(DynamicColumn.IsVisible)) { Source = dynamicColumn });
                 
                 column.IsReadOnly = true;
                 column.IsResizable = true;
