@@ -122,6 +122,15 @@ namespace ActionPanel.Tests
                 // Stored as Ping_Failed_Message without a German text: found upper-cased, in English.
                 Assert.Equal("Ping of {0} failed.", translater.Translate("PING_FAILED_MESSAGE"));
                 Assert.Equal("UNKNOWN_KEY", translater.Translate("unknown_key"));
+
+                // Keys the program translates: tab titles and menu, status messages, About labels.
+                Assert.Equal("Benutzer", translater.Translate("USERS", true));
+                Assert.Equal("Alle anderen schließen", translater.Translate("CLOSE_ALL_BUT_THIS", false));
+                Assert.Equal("Ping von PC0001 erfolgreich.", translater.Translate("PING_SUCCEEDED_MESSAGE", false).Replace("{0}", "PC0001"));
+                Assert.Equal("Angemeldeter Benutzer:", translater.Translate("Logged in user:"));
+                // Every caption of the seeded action tree, as the panel shows it.
+                foreach (XAttribute caption in XDocument.Parse(dataAccess.ApplicationVariables.Variables["ControlPanelConfig"].Value.ToString()).Descendants().Attributes("Caption"))
+                    Assert.NotEqual(caption.Value, translater.Translate(caption.Value, true));
             }
             finally
             {

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
+using System.Security.Principal;
 using System.Threading;
+using ActionPanel.GUI.ViewModels;
 using ActionPanel.Model;
 using ActionPanel.Model.LanguageManagement;
 using ActionPanel.Model.PluginManagement;
@@ -23,6 +25,18 @@ namespace ActionPanel.Tests
         public StartTests(StandInFixture standIn)
         {
             m_standIn = standIn;
+        }
+
+        [Fact]
+        public void Login_WithoutUser_RecordsTheWindowsIdentity()
+        {
+            var logging = new Logging();
+            var dataAccess = new DataAccess(logging, new WebAccess(m_standIn.Url, logging), new AppDataFile("StartTests"), "ActionPanelAdmins", AppConfig.Instance);
+
+            // As MainWindow's Login button, with the user left blank.
+            new LoginViewModel { Server = m_standIn.Url, Domain = "STANDIN", User = " " }.Login(dataAccess, true);
+
+            Assert.Equal(WindowsIdentity.GetCurrent().Name, dataAccess.CurrentUser);
         }
 
         /// <summary>
