@@ -35,6 +35,10 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
                 {
                     IsCaptionReadOnly = true;
                 }
+                else
+                {
+                    IsCaptionReadOnly = false;
+                }
 
                 OnPropertyChanged("CurrentFunctionGroup");
                 OnPropertyChanged("CurrentName");
