@@ -281,15 +281,18 @@ namespace ActionPanel.GUI.Views.ContextTool
 
 		private void GridView_OnRowLoaded(object sender, RowLoadedEventArgs e)
 		{
-			e.Row.MouseDoubleClick += new MouseButtonEventHandler((o, args) =>
+			e.Row.MouseDoubleClick -= Row_MouseDoubleClick;
+			e.Row.MouseDoubleClick += Row_MouseDoubleClick;
+		}
+
+		private void Row_MouseDoubleClick(object sender, MouseButtonEventArgs args)
+		{
+			// Double-clicking a header row must not add a record.
+			if (sender is GridViewHeaderRow)
 			{
-				// Double-clicking a header row must not add a record.
-				if (e.Row is GridViewHeaderRow)
-				{
-					return;
-				}
-				this.OnItemAdded();
-			});
+				return;
+			}
+			this.OnItemAdded();
 		}		
 	}
 }
