@@ -182,8 +182,7 @@ namespace ActionPanel.GUI.Views.ControlPanelConfig
 
 			if (e.Key == Key.Return)
 			{
-				DialogResult = true;
-				Close();
+				btnAdd_OnClick(sender, e);
 			}
 		}
 
