@@ -287,7 +287,7 @@ namespace ActionPanel.GUI.Views.DynamicGridView
 
                     int columnDisplayIndex =
                         m_viewModel.ColumnsOrderList.IndexOf(column.UniqueName);
-                    if (columnDisplayIndex > 0)
+                    if (columnDisplayIndex >= 0)
                         column.DisplayIndex = columnDisplayIndex;
                 }
 
