@@ -48,7 +48,7 @@ namespace ActionPanel.GUI.ComputerListEditor
                 if (string.IsNullOrEmpty(strFileName))
                     throw new Exception("The parameter strFileName is not valid");
 
-                using (FileStream fsSource = new FileStream(strFileName, FileMode.Open))
+                using (FileStream fsSource = new FileStream(strFileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     using (StreamReader sr = new StreamReader(fsSource))
                     {
