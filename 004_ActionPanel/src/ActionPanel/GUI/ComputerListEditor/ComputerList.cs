@@ -192,6 +192,7 @@ namespace ActionPanel.GUI.ComputerListEditor
         public IComputerList Clone()
         {
             var newItem = (ComputerList<T>)MemberwiseClone();
+            newItem.LoadedItems = new ObservableCollection<T>(LoadedItems);
 
             newItem.Items = new ObservableCollection<T>();
 			newItem.ReadOnly = false;
