@@ -62,7 +62,10 @@ namespace ActionPanel.GUI.ComputerListEditor
         public void Insert(int index, IComputerList item)
         {
             if (!ComputerLists.Contains(item))
+            {
                 ComputerLists.Insert(index, item);
+                item.ParentUserList = this;
+            }
         }
 
         public void Remove(IComputerList item)
