@@ -83,20 +83,28 @@ namespace ActionPanel.GUI.PingComputer
                 DoPing[] doPing = new DoPing[threads];
                 Thread[] managedThreads = new Thread[threads];
 
-                // Computers past the thread limit are never pinged; with 5 threads and 8
-                // computers, only the first 5 run.
-                for (var i = 0; i < threads && i < m_computers.Count; i++)
+                // Computers are pinged in batches of at most "threads"; each batch finishes
+                // before the next one starts.
+                for (var start = 0; threads > 0 && start < m_computers.Count; start += threads)
                 {
-                    doPing[i] = new DoPing(m_computers[i], m_dataAccess);
-                    doPing[i].PingCompleted += (result) =>
+                    for (var i = 0; i < threads && start + i < m_computers.Count; i++)
                     {
-                        // Raised on the worker thread, so handlers that touch the UI must marshal
-                        // back to the dispatcher.
-                        PingCompleted?.Invoke(result);
-                    };
+                        doPing[i] = new DoPing(m_computers[start + i], m_dataAccess);
+                        doPing[i].PingCompleted += (result) =>
+                        {
+                            // Raised on the worker thread, so handlers that touch the UI must marshal
+                            // back to the dispatcher.
+                            PingCompleted?.Invoke(result);
+                        };
 
-                    managedThreads[i] = new Thread(doPing[i].Ping);
-                    managedThreads[i].Start();
+                        managedThreads[i] = new Thread(doPing[i].Ping);
+                        managedThreads[i].Start();
+                    }
+
+                    for (var i = 0; i < threads && start + i < m_computers.Count; i++)
+                    {
+                        managedThreads[i].Join();
+                    }
                 }
             }
             catch (Exception e)
