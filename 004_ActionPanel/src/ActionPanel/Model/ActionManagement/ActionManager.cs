@@ -394,10 +394,8 @@ namespace ActionPanel.Model.ActionManagement
             plugin.SelectedComputers = new ObservableCollection<IResourceItem>(computerItems);
             plugin.IsSingleton = action.IsSingleton;
             plugin.ActionPanelControl = ActionPanel;
-            // When an instance exists but a new plugin is forced, the same PluginInstance object
-            // is given the new plugin.
-            if (pluginInstance == null)
-                pluginInstance = new PluginInstance();
+            // When a new plugin is forced, it gets its own PluginInstance object.
+            pluginInstance = new PluginInstance();
             pluginInstance.Action = action;
             pluginInstance.Plugin = plugin;
             pluginInstance.Caption = caption;
@@ -406,8 +404,7 @@ namespace ActionPanel.Model.ActionManagement
             // reused.
             if (!plugin.Initialize())
                 throw new Exception("Error while initializing pluginInstance.");
-            // A reused PluginInstance object is added again here, so the list can hold it more
-            // than once.
+            // Each new PluginInstance object is added once.
             m_pluginInstances.Add(pluginInstance);
             return pluginInstance;
         }
