@@ -82,7 +82,8 @@ namespace ActionPanel.Model.PluginManagement
                 if (!Assemblies.ContainsKey(assemblyName)) {
                     pluginAssembly = PluginVersionManager.GetAssembly(assemblyName);
 
-                    Assemblies.Add(assemblyName, pluginAssembly);
+                    if (pluginAssembly != null)
+                        Assemblies.Add(assemblyName, pluginAssembly);
                 } else {
                     // Else get loaded assembly
                     pluginAssembly = Assemblies[assemblyName];
@@ -101,15 +102,21 @@ namespace ActionPanel.Model.PluginManagement
                 if (Assemblies.ContainsKey(assemblyName))
                     Assemblies.Remove(assemblyName);
 
-                Assembly pluginAssembly;
-                pluginAssembly = PluginVersionManager.GetAssembly(assemblyName, true);
+                try {
+                    Assembly pluginAssembly;
+                    pluginAssembly = PluginVersionManager.GetAssembly(assemblyName, true);
 
-                type = GetActionPanelPluginInterface(pluginAssembly, typeof(IActionPlugin));
-                
-                if (type == null)
-                    throw new Exception("Plugin interface not found!");
+                    type = GetActionPanelPluginInterface(pluginAssembly, typeof(IActionPlugin));
+                    
+                    if (type == null)
+                        throw new Exception("Plugin interface not found!");
 
-                Assemblies.Add(assemblyName, pluginAssembly);
+                    Assemblies.Add(assemblyName, pluginAssembly);
+                } catch (Exception retryEx) {
+                    LogEvent(MethodHandle, retryEx.Message, retryEx.StackTrace, FLibErrorLevels.Warning);
+                    type = null;
+                    return false;
+                }
             } catch (Exception ex) {
                 LogEvent(MethodHandle, ex.Message, ex.StackTrace, FLibErrorLevels.Warning);
                 return false;
