@@ -24,6 +24,7 @@ public partial class MainWindow : INotifyPropertyChanged
     private readonly OpenFileDialog       m_openFileDialog;
     private          SaveFileDialog?      m_saveFileDialog;
     private          bool                 m_hasChanges;
+    private          string?              m_loadedFileName;
 
     public string? FileName
     {
@@ -109,6 +110,7 @@ public partial class MainWindow : INotifyPropertyChanged
                 // The list is cleared only after a successful parse, so a bad file keeps the
                 // previously loaded settings.
                 this.ConfigControl.ViewModel.SettingList.Clear();
+                m_loadedFileName = this.FileName;
 
                 // Only "setting" elements at any depth are read.
                 foreach (XElement xElement in m_xDocument.Descendants("setting"))
@@ -125,6 +127,7 @@ public partial class MainWindow : INotifyPropertyChanged
             catch (Exception e)
             {
                 MessageBox.Show($"Not a valid xml file: \r\n{e.Message}", "", MessageBoxButton.OK, MessageBoxImage.Error);
+                this.FileName = m_loadedFileName;
             }
 
 
@@ -190,6 +193,7 @@ public partial class MainWindow : INotifyPropertyChanged
             }
 
             xDocument.Save(this.FileName);
+            m_loadedFileName = this.FileName;
 
             this.HasChanges = false;
         }
@@ -201,11 +205,13 @@ public partial class MainWindow : INotifyPropertyChanged
 
     private void BtnOk_OnClick(object sender, RoutedEventArgs routedEventArgs)
     {
-        // BtnApply_OnClick handles its own errors, so the process exits after its message box even
-        // when saving failed.
-        this.HasChanges = false;
+        // BtnApply_OnClick handles its own errors, so the process stays open when saving failed
+        // and edits remain unsaved.
         this.BtnApply_OnClick(sender, routedEventArgs);
-        Environment.Exit(0);
+        if (!this.HasChanges)
+        {
+            Environment.Exit(0);
+        }
     }
 
     public event PropertyChangedEventHandler? PropertyChanged;
