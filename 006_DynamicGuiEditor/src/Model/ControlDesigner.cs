@@ -15,7 +15,7 @@ public class ControlDesigner(ILogging logging) : DevLib.Controls.ControlDesigner
             case XMLControlTypes.CheckBox:
                 var checkBoxXmlControl = new DxmlTextBox
                 {
-                    IsInternal = isInternal, Name = name, Mask = mask, Description = description, IsEnabled = isEnabled, IsVisible = isVisible, IsMandatory = isMandatory, IsReadOnly = isReadOnly, ValidationRegex = validationRegex,
+                    Type = type, IsInternal = isInternal, Name = name, Mask = mask, Description = description, IsEnabled = isEnabled, IsVisible = isVisible, IsMandatory = isMandatory, IsReadOnly = isReadOnly, ValidationRegex = validationRegex,
                     XMLItems = new()
                 };
 
