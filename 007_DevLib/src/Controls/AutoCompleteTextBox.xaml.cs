@@ -182,6 +182,7 @@ namespace DevLib.Controls
                     {
                         ItemSelected();
                     }
+                    e.Handled = true;
                 }
             }
         }
@@ -250,6 +251,7 @@ namespace DevLib.Controls
         /// <param name="e">An object that contains event data.</param>
         protected override void OnTextChanged(TextChangedEventArgs e)
         {
+            base.OnTextChanged(e);
             // Only typing in the focused box, after the template exists, drives suggestions; Text
             // changes while unfocused are ignored.
             if (_loaded && IsFocused)
@@ -262,6 +264,8 @@ namespace DevLib.Controls
                     // lookup, closes the popup empty.
                     if (Text.Length < Threshold || lastText == Text)
                     {
+                        if (Text.Length < Threshold)
+                            lastText = null;
                         DropDownIsOpen = false;
                         return;
                     }
