@@ -164,13 +164,17 @@ namespace DevLib.Controls
 
                                 IDxmlItem item = null;
 
-                                // An empty placeholder item is built but never added to the
+                                // An empty placeholder item is built and added to the
                                 // control's item list; rules read below attach to it only if it is
                                 // an XMLItem with a Rules list, and CreateEmptyItem leaves Rules
                                 // null.
                                 if (bIsEmpty)
                                 {
                                     item = CreateEmptyItem();
+                                    if (control is IXMLControl ec)
+                                        ec.XMLItems.Add(item);
+                                    else if (control is Model.DxmlControlBase dc && item is Model.DxmlItemBase di)
+                                        dc.XMLItems.Add(di);
                                 }
                                 else
                                 {
