@@ -26,6 +26,8 @@ namespace DevLib.Controls
 
         private readonly ControlDesigner m_controlDesigner;
 
+        private readonly List<IXMLControl> m_lockedControls = new List<IXMLControl>();
+
         public IDictionary<string, string> LanguageAssignment
         {
             get => m_controlDesigner.LanguageAssignment;
@@ -33,21 +35,33 @@ namespace DevLib.Controls
         }
 
         /// <summary>
-        /// Switching IsReadOnly on locks every existing control; switching it off returns early and
-        /// leaves them locked.
+        /// Switching IsReadOnly on locks every existing control; switching it off unlocks the
+        /// controls it locked, so a control read-only by its definition or a rule stays locked.
         /// </summary>
         private static void IsReadOnly_Changed(DependencyObject dependencyObject, DependencyPropertyChangedEventArgs args)
         {
             if (dependencyObject is DynamicGUIControl control)
             {
-                if ((bool)args.NewValue == false)
-                    return;
+                bool isReadOnly = (bool)args.NewValue;
 
                 // Iter all controls and set IsReadOnly-Value
                 foreach (IXMLControl guiControl in control.Controls)
                 {
-                    guiControl.IsReadOnly = true;
+                    control.SetLocked(guiControl, isReadOnly);
                 }
+            }
+        }
+
+        private void SetLocked(IXMLControl xmlControl, bool isReadOnly)
+        {
+            if (isReadOnly && !xmlControl.IsReadOnly)
+            {
+                xmlControl.IsReadOnly = true;
+                m_lockedControls.Add(xmlControl);
+            }
+            else if (!isReadOnly && m_lockedControls.Remove(xmlControl))
+            {
+                xmlControl.IsReadOnly = false;
             }
         }
 
@@ -134,7 +148,7 @@ namespace DevLib.Controls
                 // Controls added while the form is read-only are locked here because
                 // IsReadOnly_Changed only reaches controls that already exist.
                 if (IsReadOnly)
-                    xmlControl.IsReadOnly = true;
+                    SetLocked(xmlControl, true);
 
                 mainGrid.Children.Add(xmlControl.Label);
                 // The row index is the current row count, taken before this control's row is
