@@ -73,6 +73,15 @@ namespace ActionPanel.PluginBase.DynamicGridView
                 if (column.GetCustomAttributes().Contains(BrowsableAttribute.No))
                     continue;
 
+                // Data and DynamicColumns are checked by name as well, because an attribute
+                // declared on the interface does not appear on the implementing class's
+                // properties.
+                if (column.Name.Equals("Data"))
+                    continue;
+
+                if (column.Name.Equals("DynamicColumns"))
+                    continue;
+
                 var col = new DynamicColumn
                 {
                     DataType = column.PropertyType,
@@ -202,10 +211,9 @@ namespace ActionPanel.PluginBase.DynamicGridView
                         // skipped above. A duplicate key throws and is caught below.
                         item.Data.Add(column.ColumnName, row[column]);
                         
-                        // The column name is used as a case-insensitive regex pattern that matches
-                        // anywhere in the property name. For example, column "ID" matches
-                        // "ResourceID" as well as "ID", and the first match wins.
-                        var prop = itemProperties.FirstOrDefault(prop => Regex.IsMatch(prop.Name, column.ColumnName, RegexOptions.IgnoreCase));
+                        // The column name is compared with the whole property name, ignoring
+                        // case. For example, column "ID" matches "ID" but not "ResourceID".
+                        var prop = itemProperties.FirstOrDefault(prop => string.Equals(prop.Name, column.ColumnName, StringComparison.OrdinalIgnoreCase));
                         if (prop != default)
                         {
                             // The value is read through the property's name. If the table has no
@@ -214,7 +222,10 @@ namespace ActionPanel.PluginBase.DynamicGridView
                             if (row[prop.Name] is DBNull)
                                 prop.SetValue(item, null, null);
                             else
-                                prop.SetValue(item, Convert.ChangeType(row[column], prop.PropertyType));
+                            {
+                                var targetType = Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType;
+                                prop.SetValue(item, targetType.IsEnum ? Enum.ToObject(targetType, row[column]) : Convert.ChangeType(row[column], targetType));
+                            }
                         }
                     }
                     catch (Exception ex)
