@@ -167,7 +167,7 @@ namespace ActionPanel.PluginBase
       {
         if (XMLNodeExist(ref xDoc, xPath))
         {
-          return xDoc.DocumentElement.SelectSingleNode(xPath).Attributes;
+          return xDoc.SelectSingleNode(xPath).Attributes;
         }
         else
           return null;
@@ -188,7 +188,7 @@ namespace ActionPanel.PluginBase
       {
         if (XMLNodeExist(ref xDoc, xPath))
         {
-          XmlNode nodeA = xDoc.DocumentElement.SelectSingleNode(xPath);
+          XmlNode nodeA = xDoc.SelectSingleNode(xPath);
           XmlDocument xmlDoc = new XmlDocument();
           xmlDoc.LoadXml(xDoc.ImportNode(nodeA, true).OuterXml);
           return xmlDoc;
