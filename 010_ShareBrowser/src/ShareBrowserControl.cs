@@ -526,12 +526,15 @@ public partial class ShareBrowserControl : UserControl, INotifyPropertyChanged {
     }
 
     private void GridViewDataControl_OnRowLoaded(object sender, RowLoadedEventArgs e) {
-        e.Row.MouseDoubleClick += (o, args) => {
-            // Only data rows raise AppliedAction on double-click. The handler is attached each
-            // time a row loads.
-            if (e.Row is GridViewRow) {
-                AppliedAction?.Invoke();
-            }
-        };
+        e.Row.MouseDoubleClick -= Row_MouseDoubleClick;
+        e.Row.MouseDoubleClick += Row_MouseDoubleClick;
+    }
+
+    private void Row_MouseDoubleClick(object sender, MouseButtonEventArgs args) {
+        // Only data rows raise AppliedAction on double-click. The handler is attached once per
+        // row, even when a recycled row loads again.
+        if (sender is GridViewRow) {
+            AppliedAction?.Invoke();
+        }
     }
 }
