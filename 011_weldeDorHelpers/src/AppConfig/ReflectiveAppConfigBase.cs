@@ -68,6 +68,7 @@ namespace weldeDor.Helpers.AppConfig
                     // A failed conversion gives null, which leaves a non-nullable value property
                     // unchanged.
                     object data = this.ChangeType(obj.Value, propertyInfo.PropertyType);
+                    if (data == null && propertyInfo.PropertyType.IsValueType && Nullable.GetUnderlyingType(propertyInfo.PropertyType) == null) continue;
                     propertyInfo.SetValue(this.Instance, data);
                 }
                 catch (Exception exception)
