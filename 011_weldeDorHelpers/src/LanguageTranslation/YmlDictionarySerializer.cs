@@ -32,7 +32,7 @@ namespace weldeDor.Helpers.LanguageTranslation
         {
             try
             {
-                if (String.IsNullOrWhiteSpace(m_fileName))
+                if (!String.IsNullOrWhiteSpace(fileName))
                 {
                     m_fileName = fileName;
                 }
