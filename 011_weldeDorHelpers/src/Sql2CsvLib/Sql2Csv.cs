@@ -102,18 +102,26 @@ namespace weldeDor.Helpers.Sql2CsvLib
         }
 
         /// <summary>
-        /// Opens and closes the shared connection per call; an exception from the query leaves it
-        /// open, and the next Open then fails.
+        /// Opens and closes the shared connection per call; it is closed even when the query
+        /// throws.
         /// </summary>
         public DataTable GetDataTable(string query)
         {
             m_sqlConnection.Open();
-            LogInfo?.Invoke(this, "Executing query: " + query);
-            SqlCommand comm = new SqlCommand(query, m_sqlConnection);
-            SqlDataReader results = comm.ExecuteReader();
-            DataTable = new DataTable();
-            DataTable.Load(results);
-            m_sqlConnection.Close();
+            try
+            {
+                LogInfo?.Invoke(this, "Executing query: " + query);
+                using (SqlCommand comm = new SqlCommand(query, m_sqlConnection))
+                using (SqlDataReader results = comm.ExecuteReader())
+                {
+                    DataTable = new DataTable();
+                    DataTable.Load(results);
+                }
+            }
+            finally
+            {
+                m_sqlConnection.Close();
+            }
             foreach (DataRow row in DataTable.Rows)
             {
                 // Logs every row, so large results produce one log entry per row.
@@ -159,11 +167,18 @@ namespace weldeDor.Helpers.Sql2CsvLib
         public int ExecuteSqlCommand(string query)
         {
             m_sqlConnection.Open();
-            LogInfo?.Invoke(this, "Executing command: " + query);
-            SqlCommand comm = new SqlCommand(query, m_sqlConnection);
-            int result = comm.ExecuteNonQuery();
-            m_sqlConnection.Close();
-            return result;
+            try
+            {
+                LogInfo?.Invoke(this, "Executing command: " + query);
+                using (SqlCommand comm = new SqlCommand(query, m_sqlConnection))
+                {
+                    return comm.ExecuteNonQuery();
+                }
+            }
+            finally
+            {
+                m_sqlConnection.Close();
+            }
         }
 
         /// <summary>
@@ -227,10 +242,9 @@ namespace weldeDor.Helpers.Sql2CsvLib
 
                 foreach (var keyVal in keyMappedData)
                 {
-                    // Column placeholders always come from the table's first row, not the group's;
-                    // only %keycolumn% differs between files. Groups whose names collide overwrite
-                    // each other, since FileMode.Create truncates.
-                    using (FileStream fs = new FileStream(GetFileName(DataTable.Rows[0], keyVal.Key), FileMode.Create))
+                    // Column placeholders come from the group's first row. Groups whose names
+                    // collide overwrite each other, since FileMode.Create truncates.
+                    using (FileStream fs = new FileStream(GetFileName(keyVal.Value[0], keyVal.Key), FileMode.Create))
                     using (StreamWriter file = new StreamWriter(fs, new UTF8Encoding(addBOM)))
                     {
                         if (includeColumnNames)
