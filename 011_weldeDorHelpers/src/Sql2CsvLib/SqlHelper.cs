@@ -6,8 +6,8 @@ namespace weldeDor.Helpers.Sql2CsvLib
         private const string CON_STRING_TRUSTED = "Server={0}; Database={1}; Trusted_Connection=True;";
 
         /// <summary>
-        /// Uses Windows authentication unless both user name and password are non-blank; values are
-        /// inserted without escaping.
+        /// Uses Windows authentication unless both user name and password are non-blank; user name and
+        /// password are quoted, other values are inserted without escaping.
         /// </summary>
         public static string GetConnectionString(string serverName, string databaseName, string userName = "", string password = "")
         {
@@ -18,10 +18,15 @@ namespace weldeDor.Helpers.Sql2CsvLib
             }
             else
             {
-                sqlConnectionString = string.Format(CON_STRING, serverName, databaseName, userName, password);
+                sqlConnectionString = string.Format(CON_STRING, serverName, databaseName, QuoteValue(userName), QuoteValue(password));
             }
 
             return sqlConnectionString;
+        }
+
+        private static string QuoteValue(string value)
+        {
+            return "\"" + value.Replace("\"", "\"\"") + "\"";
         }
     }
 }
