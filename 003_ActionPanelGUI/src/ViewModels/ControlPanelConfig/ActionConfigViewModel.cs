@@ -109,11 +109,14 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
                 }
 
                 // A caption equal to the name switches on caption locking, so later name edits
-                // carry over to the caption. The flag is never cleared here when the captions
-                // differ.
+                // carry over to the caption; a differing caption switches it off.
                 if (CurrentName == CurrentCaption)
                 {
                     IsCaptionReadOnly = true;
+                }
+                else
+                {
+                    IsCaptionReadOnly = false;
                 }
 
                 OnPropertyChanged(nameof(CurrentAction));
