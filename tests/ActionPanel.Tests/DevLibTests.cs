@@ -130,6 +130,8 @@ namespace ActionPanel.Tests
             s_city.Value = "Munich";
             s_city.IsVisible = false;
             DxmlControls.Instance.Add(new DxmlControlBase { Name = "When", Type = XMLControlTypes.DateTime });
+            DxmlControls.Instance.Add(new DxmlControlBase { Name = "Agree", Type = XMLControlTypes.CheckBox });
+            s_state.Items.Insert(0, new DxmlItemBase { Name = "EMPTY", IsEmpty = true, Value = "" });
 
             // As the editor's Save and Test write it: through a StringWriter, as UTF-16, to a path with a space.
             var serializer = new XmlSerializer(DxmlControls.Instance.GetType(), new XmlAttributeOverrides(), null, new XmlRootAttribute("Controls"), null, null);
@@ -143,7 +145,9 @@ namespace ActionPanel.Tests
             designer.GenerateXMLControls(file);
 
             List<DxmlControlBase> controls = designer.Controls.Cast<DxmlControlBase>().ToList();
-            Assert.Equal("Country State City When", string.Join(" ", controls.Select(control => control.Name)));
+            Assert.Equal("Country State City When Agree", string.Join(" ", controls.Select(control => control.Name)));
+            Assert.Equal(new[] { true, false, false, false }, controls[1].XMLItems.Select(item => item.IsEmpty));
+            Assert.Equal(XMLControlTypes.CheckBox, controls[4].Type);
             var city = Assert.IsType<DxmlTextBox>(controls[2]);
             Assert.Equal("Munich", Assert.Single(city.Items).Value);
             Assert.False(city.IsVisible);

@@ -59,6 +59,11 @@ namespace ActionPanel.Tests
             Assert.Equal("Name", items.DynamicColumns.Columns["Name"].Translation);
             Assert.False(items.DynamicColumns.Columns["ResourceID"].IsVisible);
             Assert.Equal(new[] { "Name", "ResourceID", "OS" }, items.DynamicColumns.ColumnNames);
+
+            // A column whose name is part of a property's name fills only its own cell.
+            table.Columns.Add("ID", typeof(int));
+            table.Rows[0]["ID"] = 7;
+            Assert.Equal(16777220, Assert.Single(new DynamicGridViewItemCollection<ComputerItem>(table, new Dictionary<string, string>())).ResourceID);
         }
 
         [Fact]
