@@ -1,4 +1,4 @@
-// Stand-in for Actipro SyntaxEditor, written for this project: maps the XAML namespace that 001's
+// Stand-in for Actipro SyntaxEditor, written for this project: maps the XAML namespace that ActionPanel.AppConfigControl's
 // SyntaxEditorDialog.xaml uses onto the stand-in's control namespace.
 using System.Windows.Markup;
 

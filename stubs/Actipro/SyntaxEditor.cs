@@ -1,5 +1,5 @@
 // Stand-in for Actipro SyntaxEditor (ActiproSoftware.Windows.Controls.SyntaxEditor), written for
-// this project: a plain text editor built on WPF's TextBox, with the members 001's
+// this project: a plain text editor built on WPF's TextBox, with the members ActionPanel.AppConfigControl's
 // SyntaxEditorDialog uses.
 using System;
 using System.Collections.Generic;

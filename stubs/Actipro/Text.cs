@@ -1,5 +1,5 @@
 // Stand-in for Actipro SyntaxEditor (ActiproSoftware.Text), written for this project: the language
-// and text range types 001's SyntaxEditorDialog uses.
+// and text range types ActionPanel.AppConfigControl's SyntaxEditorDialog uses.
 using System.IO;
 using System.Xml.Linq;
 

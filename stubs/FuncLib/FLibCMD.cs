@@ -1,5 +1,5 @@
-// Stand-in for FuncLib (FLibCMD), written for this project: command line switches of 005's
-// AppConfigEditor ("webservice", "component=...", "instance=...").
+// Stand-in for FuncLib (FLibCMD), written for this project: command line switches of the
+// AppConfigEditor program ("webservice", "component=...", "instance=...").
 using System;
 
 namespace FuncLib

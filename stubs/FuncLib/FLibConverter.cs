@@ -1,4 +1,4 @@
-// Stand-in for FuncLib (FLibConverter), written for this project: 004's DataAccess turns the
+// Stand-in for FuncLib (FLibConverter), written for this project: ActionPanel.Model's DataAccess turns the
 // debug password into a SecureString.
 using System.Security;
 

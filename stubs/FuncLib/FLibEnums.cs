@@ -1,4 +1,4 @@
-// Stand-in for FuncLib (FLibEnums), written for this project: 004's PingResult shows the
+// Stand-in for FuncLib (FLibEnums), written for this project: ActionPanel.Model's PingResult shows the
 // description of a PingErrorCodes value.
 using System;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-// Stand-in for FuncLib (FLibValidation), written for this project: 003 checks that an SQL answer
+// Stand-in for FuncLib (FLibValidation), written for this project: ActionPanel.GUI checks that an SQL answer
 // (SELECT @@IDENTITY) is a whole number before converting it.
 namespace FuncLib
 {

@@ -1,4 +1,4 @@
-// Stand-in for FuncLib (WebServiceManager<T>), written for this project: 004's DataAccess keeps its
+// Stand-in for FuncLib (WebServiceManager<T>), written for this project: ActionPanel.Model's DataAccess keeps its
 // SOAP client (SCCMWebService) here.
 using System;
 using System.Net;

@@ -1,5 +1,5 @@
 // Stand-in for the HasChangesTracker library, written for this project: only the two interfaces
-// that 003's PropertyEditorDialog uses as types.
+// that ActionPanel.GUI's PropertyEditorDialog uses as types.
 namespace HasChangesTracker
 {
     /// <summary>

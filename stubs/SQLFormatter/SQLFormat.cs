@@ -1,5 +1,5 @@
 // Stand-in for the SQLFormatter library (SQLFormatter.Wrapper.SQLFormat), written for this
-// project: used by 001's Helper and SyntaxEditorDialog to lay out Query settings.
+// project: used by ActionPanel.AppConfigControl's Helper and SyntaxEditorDialog to lay out Query settings.
 using System;
 using System.Collections.Generic;
 using System.Text;

@@ -1,5 +1,5 @@
 // Stand-in for the suite's SCCM web service, written for this project: SOAP 1.1 document/literal
-// over HTTP. Each operation is read off 008's generated client (ActionPanel.PluginBase's
+// over HTTP. Each operation is read off the generated client (ActionPanel.PluginBase's
 // SCCMWebService): its SOAPAction, request and response elements and its parameter types, so the
 // XML is exactly what that client writes and reads. The operation is answered by the Operations
 // method named like the client's MessageName (or method name when it has none).

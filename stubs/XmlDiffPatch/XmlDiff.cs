@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.XmlDiffPatch (XmlDiff, XmlDiffOptions), written for this project: used by
-// 004's ActionManager.HasChanges to compare the stored and the regenerated configuration XML.
+// ActionPanel.Model's ActionManager.HasChanges to compare the stored and the regenerated configuration XML.
 using System;
 using System.Collections.Generic;
 using System.Linq;

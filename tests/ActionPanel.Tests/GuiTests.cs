@@ -7,7 +7,7 @@ using Xunit;
 namespace ActionPanel.Tests
 {
     /// <summary>
-    /// Part 003 under Mono: only its view models free of WPF types load here. DynamicGridViewModel
+    /// ActionPanel.GUI under Mono: only its view models free of WPF types load here. DynamicGridViewModel
     /// (RadGridView field), SoftwareAllocationHelper.PreviewItem (BitmapImage),
     /// ControlPanelBaseViewModel (NewAssignmentDialog field) and every Action (ActionConfigBase
     /// holds a BitmapImage) do not, so their jobs are checked by the build and by reading.

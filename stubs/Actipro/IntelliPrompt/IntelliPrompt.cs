@@ -1,5 +1,5 @@
 // Stand-in for Actipro SyntaxEditor (IntelliPrompt), written for this project: a word completion
-// list for 001's SyntaxEditorDialog, shown in a popup under the caret.
+// list for ActionPanel.AppConfigControl's SyntaxEditorDialog, shown in a popup under the caret.
 using System;
 using System.Collections.Generic;
 using System.Linq;

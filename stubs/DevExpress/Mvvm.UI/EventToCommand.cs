@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Mvvm.UI (EventToCommand), written for this project: lets 006's view run
+// Stand-in for DevExpress.Mvvm.UI (EventToCommand), written for this project: lets DynamicGuiEditor's view run
 // its view model's commands on control events.
 using System;
 using System.Reflection;

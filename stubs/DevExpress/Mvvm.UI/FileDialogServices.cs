@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.Mvvm.UI (OpenFileDialogService, SaveFileDialogService), written for this
-// project: the file dialogs 006's view registers for MainViewModel, on Microsoft.Win32's dialogs.
+// project: the file dialogs DynamicGuiEditor's view registers for MainViewModel, on Microsoft.Win32's dialogs.
 using System.Windows;
 using Microsoft.Win32;
 

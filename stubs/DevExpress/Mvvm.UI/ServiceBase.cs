@@ -1,5 +1,5 @@
-// Stand-in for DevExpress.Mvvm.UI (ServiceBase), written for this project: base of 003's
-// GridViewService and of the file dialog services 006's view registers.
+// Stand-in for DevExpress.Mvvm.UI (ServiceBase), written for this project: base of ActionPanel.GUI's
+// GridViewService and of the file dialog services DynamicGuiEditor's view registers.
 using System.Windows;
 using DevExpress.Mvvm.UI.Interactivity;
 

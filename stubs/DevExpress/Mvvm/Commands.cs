@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.Mvvm (DelegateCommand, DelegateCommand<T>, ICommand<T>), written for this
-// project: the commands of 006's view models.
+// project: the commands of DynamicGuiEditor's view models.
 using System;
 using System.Windows.Input;
 

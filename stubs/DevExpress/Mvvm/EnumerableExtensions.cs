@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Mvvm.Native (ForEach), written for this project: 006's MainViewModel
+// Stand-in for DevExpress.Mvvm.Native (ForEach), written for this project: DynamicGuiEditor's MainViewModel
 // runs an action for each control it loads.
 using System;
 using System.Collections.Generic;

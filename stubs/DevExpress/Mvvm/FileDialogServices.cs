@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.Mvvm (IOpenFileDialogService, ISaveFileDialogService), written for this
-// project: 006's MainViewModel opens and saves .dxml files through them.
+// project: DynamicGuiEditor's MainViewModel opens and saves .dxml files through them.
 namespace DevExpress.Mvvm
 {
     /// <summary>

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.Mvvm.Xpf (RowCellValidationArgs, ValidationErrorInfo, InitNewRowArgs),
-// written for this project: what DevExpress.Xpf.Grid.GridControl hands to 006's grid commands.
+// written for this project: what DevExpress.Xpf.Grid.GridControl hands to DynamicGuiEditor's grid commands.
 namespace DevExpress.Mvvm.Xpf
 {
     /// <summary>

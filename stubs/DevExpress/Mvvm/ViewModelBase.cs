@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.Mvvm (ViewModelBase and its service container), written for this
-// project: base of 006's MainViewModel and SettingsViewModel.
+// project: base of DynamicGuiEditor's MainViewModel and SettingsViewModel.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

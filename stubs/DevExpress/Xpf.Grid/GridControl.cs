@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.Xpf.Grid (GridControl, ShowingEditorEventArgs), written for this project:
-// the grid of 006's editor, built on WPF's DataGrid.
+// the grid of DynamicGuiEditor's editor, built on WPF's DataGrid.
 using System;
 using System.Reflection;
 using System.Windows;

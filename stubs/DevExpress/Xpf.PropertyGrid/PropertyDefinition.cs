@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.Xpf.PropertyGrid (PropertyDefinition), written for this project: gives the
-// rows of one property type of 006's editor their own cell editor.
+// rows of one property type of DynamicGuiEditor's editor their own cell editor.
 using System;
 using System.Windows;
 

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.Xpf.PropertyGrid (PropertyGridControl), written for this project: the
-// property editor of 006's editor and settings dialog, a tree of RowData (Themes/Generic.xaml).
+// property editor of DynamicGuiEditor's editor and settings dialog, a tree of RowData (Themes/Generic.xaml).
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.Xpf.PropertyGrid (event args), written for this project: what the
-// PropertyGridControl hands to 006's view model commands.
+// PropertyGridControl hands to DynamicGuiEditor's view model commands.
 using System;
 
 namespace DevExpress.Xpf.PropertyGrid

@@ -1,4 +1,4 @@
-// Example plugin of the ActionPanel plugin contract (008 ActionPanel.PluginBase), written for this
+// Example plugin of the ActionPanel plugin contract (ActionPanel.PluginBase), written for this
 // project. The ActionPanel downloads this assembly from the web service, creates the first
 // IActionPlugin in it with its parameterless constructor, sets the properties below, gives it the
 // settings of ClientActionsConfig through ApplicationVariables.AppConfig, calls Initialize and
