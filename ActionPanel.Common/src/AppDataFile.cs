@@ -27,18 +27,18 @@ public class AppDataFile
     {
         get
         {
-            string mDirectory;
+            string directory;
             if (m_UseRoamingAppData)
-                mDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), RootDirectory);
+                directory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), RootDirectory);
             else
-                mDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), RootDirectory);
+                directory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), RootDirectory);
 
             if (VersionFieldCount == 0)
-                mDirectory = Path.Combine(mDirectory, Assembly.GetEntryAssembly().GetName().Name, "_current");
+                directory = Path.Combine(directory, Assembly.GetEntryAssembly().GetName().Name, "_current");
             else
-                mDirectory = Path.Combine(mDirectory, Assembly.GetEntryAssembly().GetName().Name + "\\" + Assembly.GetEntryAssembly().GetName().Version.ToString(VersionFieldCount));
+                directory = Path.Combine(directory, Assembly.GetEntryAssembly().GetName().Name + "\\" + Assembly.GetEntryAssembly().GetName().Version.ToString(VersionFieldCount));
 
-            return mDirectory;
+            return directory;
         }
     }
 
