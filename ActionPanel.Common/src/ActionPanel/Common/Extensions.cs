@@ -29,18 +29,17 @@ namespace ActionPanel.Common
         {
             // These are the characters Windows forbids in file names; each is replaced one for
             // one, so the length stays the same.
-            List<char> f = new List<char>();
-            f.Add('<');
-            f.Add('>');
-            f.Add(':');
-            f.Add('"');
-            f.Add('/');
-            f.Add('\\');
-            f.Add('|');
-            f.Add('?');
-            f.Add('*');
-            List<char> fos = f;
-            foreach (char c in fos)
+            List<char> forbiddenChars = new List<char>();
+            forbiddenChars.Add('<');
+            forbiddenChars.Add('>');
+            forbiddenChars.Add(':');
+            forbiddenChars.Add('"');
+            forbiddenChars.Add('/');
+            forbiddenChars.Add('\\');
+            forbiddenChars.Add('|');
+            forbiddenChars.Add('?');
+            forbiddenChars.Add('*');
+            foreach (char c in forbiddenChars)
             {
                 str = str.Replace(c, replacement);
             }
