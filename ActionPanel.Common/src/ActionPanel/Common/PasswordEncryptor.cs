@@ -32,12 +32,11 @@ namespace ActionPanel.Common
         {
             // With CurrentUser scope only the same Windows user can decrypt the result, and only
             // on this machine.
-            string encryptedData = Convert.ToBase64String(
+            return Convert.ToBase64String(
                 ProtectedData.Protect(
                     Encoding.Unicode.GetBytes(input.ToInsecureString()),
                     m_entropy,
                     scope));
-            return encryptedData;
         }
 
         public static SecureString Decrypt(string encryptedData, DataProtectionScope scope = DataProtectionScope.CurrentUser)
