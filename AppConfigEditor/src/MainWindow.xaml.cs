@@ -72,7 +72,7 @@ public partial class MainWindow : INotifyPropertyChanged
         // Without it, the open dialog is shown at once.
         if (m_args.Length < 2)
         {
-            this.MiOpen_OnClick(this, new RoutedEventArgs());
+            this.BtnOpen_OnClick(this, new RoutedEventArgs());
         }
         else
         {
@@ -145,11 +145,9 @@ public partial class MainWindow : INotifyPropertyChanged
         this.tblLoading.Visibility = Visibility.Collapsed;
     }
 
-    private void MiOpen_OnClick(object sender, RoutedEventArgs routedEventArgs)
+    private void BtnOpen_OnClick(object sender, RoutedEventArgs routedEventArgs)
     {
-        var result = m_openFileDialog.ShowDialog();
-
-        if (!result.GetValueOrDefault(false))
+        if (!m_openFileDialog.ShowDialog().GetValueOrDefault(false))
         {
             return;
         }
@@ -188,8 +186,7 @@ public partial class MainWindow : INotifyPropertyChanged
 
             foreach (IControlSetting setting in this.ConfigControl.ViewModel.SettingList)
             {
-                XElement xElement = setting.SettingToXElement();
-                configElement.Add(xElement);
+                configElement.Add(setting.SettingToXElement());
             }
 
             xDocument.Save(this.FileName);
@@ -221,7 +218,7 @@ public partial class MainWindow : INotifyPropertyChanged
         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
     }
 
-    private void MiOpenPasswordEncryptor_OnClick(object sender, RoutedEventArgs e)
+    private void BtnOpenPasswordEncryptor_OnClick(object sender, RoutedEventArgs e)
     {
         try
         {
@@ -233,7 +230,7 @@ public partial class MainWindow : INotifyPropertyChanged
         }
     }
 
-    private void MiSaveTo_OnClick(object sender, RoutedEventArgs e)
+    private void BtnSaveTo_OnClick(object sender, RoutedEventArgs e)
     {
         // The dialog is created once and reused, so its filter is set only on first use.
         if (this.m_saveFileDialog == null)
