@@ -25,7 +25,7 @@ namespace SCCMWebService.Token
       try
       {
         // create the DES encryption
-        ICryptoTransform transform = CreateDES().CreateEncryptor();
+        ICryptoTransform transform = CreateTripleDes().CreateEncryptor();
         // convert password to a byte array
         byte[] plainBuffer = Encoding.Unicode.GetBytes(plainPassword);
         // convert into a base64 string
@@ -49,11 +49,11 @@ namespace SCCMWebService.Token
       try
       {
         // convert the hex string into a string
-        string cryptedPasswordToString = ToString(cryptedPassword);
+        string base64Password = FromHexString(cryptedPassword);
         // convert the encrypted password to a byte array
-        byte[] cryptBuffer = Convert.FromBase64String(cryptedPasswordToString);
+        byte[] cryptBuffer = Convert.FromBase64String(base64Password);
         // create the DES decryption
-        TripleDES des = CreateDES();
+        TripleDES des = CreateTripleDes();
         ICryptoTransform cTransform = des.CreateDecryptor();
         // decrypt and return
         byte[] decryptBuffer = cTransform.TransformFinalBlock(cryptBuffer, 0, cryptBuffer.Length);
@@ -69,16 +69,16 @@ namespace SCCMWebService.Token
     /// Creates the DES encryption class
     /// </summary>
     /// <returns>Returns the DES encryption class</returns>
-    private static TripleDES CreateDES()
+    private static TripleDES CreateTripleDes()
     {
       // generate algoritm MD5 HASH
       MD5 md5CryptoServiceProvider = new MD5CryptoServiceProvider();
       // generate a key (in bytes)
-      byte[] keyFBytes = md5CryptoServiceProvider.ComputeHash(Encoding.Unicode.GetBytes(key));
+      byte[] keyBytes = md5CryptoServiceProvider.ComputeHash(Encoding.Unicode.GetBytes(key));
       // prepare DES crytographic keys
       TripleDES des = new TripleDESCryptoServiceProvider();
       // create the key for DES crypto service
-      des.Key = keyFBytes;
+      des.Key = keyBytes;
       // the IV will contain 0 bytes
       des.IV = new byte[des.BlockSize / 8];
       return des;
@@ -111,7 +111,7 @@ namespace SCCMWebService.Token
     /// </summary>
     /// <param name="hexValue">The input hex value</param>
     /// <returns>Returns the string</returns>
-    private static string ToString(string hexValue)
+    private static string FromHexString(string hexValue)
     {
       try
       {
