@@ -118,7 +118,7 @@ public partial class ShareBrowserControl : UserControl, INotifyPropertyChanged {
         if (!string.IsNullOrEmpty(InitialFolderPath)) {
             txtPath.Value = InitialFolderPath;
             ValidateCanBrowse();
-            RadButton_Click(null, null);
+            BtnBrowse_Click(null, null);
         }
         else {
             txtPath.Value = "";
@@ -135,7 +135,7 @@ public partial class ShareBrowserControl : UserControl, INotifyPropertyChanged {
         }
 
         Cursor = Cursors.Wait;
-        // An empty tree means the root node has not been built yet. RadButton_Click relies on
+        // An empty tree means the root node has not been built yet. BtnBrowse_Click relies on
         // this: it calls Reset, which clears the tree, and then calls this handler with a null
         // source, so only this branch runs and e.Source is not read.
         if (tvShares.Items.Count == 0) {
@@ -269,12 +269,10 @@ public partial class ShareBrowserControl : UserControl, INotifyPropertyChanged {
             return Directory.EnumerateFiles(fullPath, "*.*").ToList();
         }
 
-        var allFiles = Directory
+        return Directory
                       .EnumerateFiles(fullPath, "*.*")
                       .Where(file => extensions.Any(x => file.EndsWith(x, StringComparison.OrdinalIgnoreCase)))
                       .ToList();
-
-        return allFiles;
     }
 
     private Image GetIconForFile(FileInfo fileInfo) {
@@ -384,7 +382,7 @@ public partial class ShareBrowserControl : UserControl, INotifyPropertyChanged {
         }
     }
 
-    private void RadButton_Click(object sender, RoutedEventArgs e) {
+    private void BtnBrowse_Click(object sender, RoutedEventArgs e) {
         radBusyIndicator.IsBusy = true;
         Reset();
         try {
@@ -435,11 +433,11 @@ public partial class ShareBrowserControl : UserControl, INotifyPropertyChanged {
             // exist when the next level is looked up. newNode ends as the deepest node found.
             for (int i = 1; i < pathParts.Length; i++) {
                 nodePath += @$"\{pathParts[i]}";
-                RadTreeViewItem temp = FindTreeNodeByPath(tvShares.Items, nodePath);
-                if (temp != null) {
+                RadTreeViewItem levelNode = FindTreeNodeByPath(tvShares.Items, nodePath);
+                if (levelNode != null) {
                     tvShares_LoadOnDemand
-                        (tvShares, new RadRoutedEventArgs(null, temp));
-                    newNode = temp;
+                        (tvShares, new RadRoutedEventArgs(null, levelNode));
+                    newNode = levelNode;
                 }
             }
 
@@ -484,10 +482,10 @@ public partial class ShareBrowserControl : UserControl, INotifyPropertyChanged {
     /// This is wired to KeyUp, so the Browse button's state follows the text after every key.
     /// Pressing Return browses only while the button is enabled.
     /// </summary>
-    private void txtPath_KeyDown(object sender, KeyEventArgs e) {
+    private void txtPath_KeyUp(object sender, KeyEventArgs e) {
         ValidateCanBrowse();
         if (e.Key == Key.Return && btnBrowse.IsEnabled) {
-            RadButton_Click(null, null);
+            BtnBrowse_Click(null, null);
             e.Handled = true;
         }
     }
