@@ -124,12 +124,12 @@ namespace weldeDor.Helpers.AppConfig
 
                     // Convert the string value into something compatible with the
                     // property to use for binding.  Everything starts as a string value.
-                    var compatibliVal = ChangeType(val, prop.PropertyType);
+                    var convertedValue = ChangeType(val, prop.PropertyType);
 
                     // We know the property exists, we know the xml value is a valid string
                     // and we know the string value has been converted into something the object
                     // can use.  Set the value!
-                    prop.SetValue(Instance, compatibliVal);
+                    prop.SetValue(Instance, convertedValue);
                 }
                 catch (Exception ex)
                 {
