@@ -116,11 +116,11 @@ namespace weldeDor.Helpers.AppConfig
                 {
                     try
                     {
-                        Assembly callingAssembly = typeof(T).Assembly;
-                        UriBuilder uri = new UriBuilder(callingAssembly.CodeBase);
+                        Assembly declaringAssembly = typeof(T).Assembly;
+                        UriBuilder uri = new UriBuilder(declaringAssembly.CodeBase);
                         string path = Uri.UnescapeDataString(uri.Path);
                         // Expects "<assembly name>.xml" next to the assembly that declares T.
-                        string xmlFilePath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(path), callingAssembly.GetName().Name + ".xml");
+                        string xmlFilePath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(path), declaringAssembly.GetName().Name + ".xml");
                         m_docHelper = new XmlDocumentationHelper(xmlFilePath);
                     }
                     catch (Exception)
