@@ -165,8 +165,8 @@ namespace weldeDor.Helpers.LanguageTranslation
         {
             try
             {
-                YamlDotNet.Serialization.Deserializer serializer = new Deserializer();
-                return serializer.Deserialize<TranslationDictionary>(File.ReadAllText(filename));
+                YamlDotNet.Serialization.Deserializer deserializer = new Deserializer();
+                return deserializer.Deserialize<TranslationDictionary>(File.ReadAllText(filename));
             }
             catch (Exception ex)
             {
