@@ -65,10 +65,10 @@ namespace weldeDor.Helpers.Sql2CsvLib
         /// </summary>
         public Sql2Csv(string csvFileName, string query, string serverName, string databaseName, string userName, SecureString password, EventHandler<string> logInfoEvent, bool csvEncloseFields) : this(csvFileName, serverName, databaseName, userName, password, csvEncloseFields)
         {
-            string exception;
-            if (!CheckConnection(out exception))
+            string exceptionMessage;
+            if (!CheckConnection(out exceptionMessage))
             {
-                throw new Exception(exception);
+                throw new Exception(exceptionMessage);
             }
             // Assigned after the connection check, so only the query and row logging reach this
             // handler.
@@ -94,9 +94,9 @@ namespace weldeDor.Helpers.Sql2CsvLib
                 m_sqlConnection.Close();
                 return true;
             }
-            catch (Exception xcp)
+            catch (Exception ex)
             {
-                exceptionMessage = xcp.Message;
+                exceptionMessage = ex.Message;
                 return false;
             }
         }
@@ -360,11 +360,11 @@ namespace weldeDor.Helpers.Sql2CsvLib
             {
                 // Enclosed fields double inner quotes, e.g. a"b becomes "a""b"; line breaks become
                 // spaces in both modes so each row stays one line.
-                return csvFields.Select(field => "\"" + field.ToString().Replace("\"", "\"\"").Replace('\n', ' ').Replace('\r', ' ') + "\"");
+                return csvFields.Select(field => "\"" + field.Replace("\"", "\"\"").Replace('\n', ' ').Replace('\r', ' ') + "\"");
             }
             // Unenclosed fields keep delimiters as they are, so a value containing the delimiter
             // shifts the columns.
-            return csvFields.Select(field => field.ToString().Replace('\n', ' ').Replace('\r', ' '));
+            return csvFields.Select(field => field.Replace('\n', ' ').Replace('\r', ' '));
         }
     }
 }
