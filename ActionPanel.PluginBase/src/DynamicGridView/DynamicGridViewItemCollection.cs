@@ -144,12 +144,12 @@ namespace ActionPanel.PluginBase.DynamicGridView
 
             // These are the hidden properties of T. A DataTable column with the same name is
             // skipped, so a row value can never overwrite Data or DynamicColumns.
-            var baseProperties = typeof(T).GetProperties().Where(info => info.GetCustomAttributes().Contains(BrowsableAttribute.No)).ToArray();
+            var hiddenProperties = typeof(T).GetProperties().Where(info => info.GetCustomAttributes().Contains(BrowsableAttribute.No)).ToArray();
 
             // add columns of dataTable which are not hidden properties of T
             foreach (DataColumn column in dataTable.Columns)
             {
-                if (baseProperties.Any(info => info.Name == column.ColumnName))
+                if (hiddenProperties.Any(info => info.Name == column.ColumnName))
                     continue;
 
                 var col = new DynamicColumn
