@@ -85,29 +85,29 @@ namespace ActionPanel.PluginBase
     public static string[] SplitXPath(ref XmlDocument xDoc, string xpath)
     {
       string[] result = null;
-      const char thesep = '=';
+      const char separator = '=';
       //look for '=' equals in an xpath which will be compared to 
       //an attribute. Split it into the xpath for the node and the
       //value for comparision.
-      if (xpath.IndexOf(thesep.ToString()) == -1) return result;
-      string[] temp = xpath.Split(thesep);
-      if (temp.Length < 2) return result;
+      if (xpath.IndexOf(separator.ToString()) == -1) return result;
+      string[] parts = xpath.Split(separator);
+      if (parts.Length < 2) return result;
       result = new string[2];
       bool blnPathFound = false;
       int i = 0;
-      while (!blnPathFound & i <= temp.GetUpperBound(0))
+      while (!blnPathFound & i <= parts.GetUpperBound(0))
       {
-        result[0] += temp[i];
+        result[0] += parts[i];
         blnPathFound = CheckXPath(ref xDoc, result[0]);
-        if (!blnPathFound & i < temp.GetUpperBound(0) - 1) result[0] += thesep.ToString();
+        if (!blnPathFound & i < parts.GetUpperBound(0) - 1) result[0] += separator.ToString();
         i++;
       }
       if (blnPathFound)
       {
-        for (int j = i; j <= temp.GetUpperBound(0); j++)
+        for (int j = i; j <= parts.GetUpperBound(0); j++)
         {
-          result[1] += temp[j];
-          if (j < temp.GetUpperBound(0)) result[1] += thesep.ToString();
+          result[1] += parts[j];
+          if (j < parts.GetUpperBound(0)) result[1] += separator.ToString();
         }
       }
       return result;
