@@ -184,7 +184,6 @@ namespace ActionPanel.PluginBase
         Logging.LogEvent((RuntimeMethodHandle) methodHandle, message, errorLevel: errorLevel);
 
 
-      var msgBoxMessage = message;
       var msgBoxImage = MessageBoxImage.Information;
 
       // Levels not listed keep the Information icon.
@@ -201,7 +200,7 @@ namespace ActionPanel.PluginBase
           break;
       }
 
-      MessageBox.Show(msgBoxMessage, ApplicationTitle, MessageBoxButton.OK, msgBoxImage);
+      MessageBox.Show(message, ApplicationTitle, MessageBoxButton.OK, msgBoxImage);
     }
 
     public event PropertyChangedEventHandler PropertyChanged;
