@@ -144,10 +144,10 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
                 // Get all possible Languages for this dataBase
                 List<string> languages = new List<string>();
 
-                DataTable tLSOTable = dataSet.Tables["TwoLetterISOLanguage"];
-                for (int i = 0; i < tLSOTable.Rows.Count; i++)
+                DataTable languageTable = dataSet.Tables["TwoLetterISOLanguage"];
+                for (int i = 0; i < languageTable.Rows.Count; i++)
                 {
-                    string language = tLSOTable.Rows[i]["Name"].ToString();
+                    string language = languageTable.Rows[i]["Name"].ToString();
 
                     // Check if this column exists in the ApplicationCategory LanguageTranslations table
                     if (!m_translationTable.Columns.Contains(language))
@@ -229,8 +229,8 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
                 query.AppendLine("INTO   LanguageAssignment ");
                 query.AppendLine("       ( ");
 
-                int writablecolumnLenght = row.Table.Columns.Count;
-                for (int counter = 1; counter < writablecolumnLenght; counter++)
+                int columnCount = row.Table.Columns.Count;
+                for (int counter = 1; counter < columnCount; counter++)
                 {
                     DataColumn column = row.Table.Columns[counter];
 
@@ -239,7 +239,7 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
                         continue;
                     }
 
-                    if (counter < writablecolumnLenght - 2)
+                    if (counter < columnCount - 2)
                     {
                         query.AppendLine("      " + column.ColumnName + ",");
                     }
@@ -253,7 +253,7 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
                 query.AppendLine("       VALUES ");
                 query.AppendLine("       (");
 
-                for (int counter = 1; counter < writablecolumnLenght; counter++)
+                for (int counter = 1; counter < columnCount; counter++)
                 {
                     DataColumn column = row.Table.Columns[counter];
 
@@ -262,7 +262,7 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
                         continue;
                     }
 
-                    if (counter < writablecolumnLenght - 2)
+                    if (counter < columnCount - 2)
                     {
                         query.AppendLine("      '" + row[column.ColumnName]?.ToString()?.Replace("'", "''") + "',");
                     }
@@ -316,11 +316,10 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
 
         private void OnCreateTranslationKey(object objKeyName)
         {
-            var keyName = string.Empty;
             // The dialog is shared by all editors: only the editor whose "+" was clicked gets the
             // new key, for as long as the (modal) dialog is open.
             m_assignmentDialog.ItemAdded += AssignmentDialog_OnItemAdded;
-            m_assignmentDialog.ShowDialog(string.Empty, keyName);
+            m_assignmentDialog.ShowDialog(string.Empty, string.Empty);
             m_assignmentDialog.ItemAdded -= AssignmentDialog_OnItemAdded;
         }
 
