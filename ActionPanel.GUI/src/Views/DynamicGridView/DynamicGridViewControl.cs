@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
@@ -171,11 +170,10 @@ namespace ActionPanel.GUI.Views.DynamicGridView
             // The cast is not checked, so this callback assumes it is only registered for
             // DynamicGridViewControl.
             var control = dependencyObject as DynamicGridViewControl;
-            IEnumerable enumarable = e.NewValue as IEnumerable;
 
             // Dynamic columns are built only when both hold: the source implements the collection
             // interface and the feature is enabled. A null source takes the else branch.
-            if (enumarable is IDynamicGridViewItemCollection dynamicCollection && control.EnableDynamicColumns)
+            if (e.NewValue is IDynamicGridViewItemCollection dynamicCollection && control.EnableDynamicColumns)
             {
                 control.Initialize(dynamicCollection.DynamicColumns);
                 control.HasDynamicItemCollection = true;
