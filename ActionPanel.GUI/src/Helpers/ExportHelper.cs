@@ -94,7 +94,7 @@ namespace ActionPanel.GUI.Helpers
                     // types go through the older Export call below.
                     if (exportType == ExportTypes.Excel_Xlsx || exportType == ExportTypes.Pdf)
                     {
-                        var exportOptions = new GridViewDocumentExportOptions()
+                        var documentExportOptions = new GridViewDocumentExportOptions()
                         {
                             ShowColumnHeaders = true
                         };
@@ -103,13 +103,13 @@ namespace ActionPanel.GUI.Helpers
                         {
                             case ExportTypes.Excel_Xlsx:
 
-                                gridView.ExportToXlsx(stream, exportOptions);
+                                gridView.ExportToXlsx(stream, documentExportOptions);
 
                                 break;
 
                             case ExportTypes.Pdf:
 
-                                gridView.ExportToPdf(stream, exportOptions);
+                                gridView.ExportToPdf(stream, documentExportOptions);
 
                                 break;
                         }
@@ -117,7 +117,7 @@ namespace ActionPanel.GUI.Helpers
                         return;
                     }
 
-                    var exportOptions2 =  new GridViewExportOptions
+                    var exportOptions =  new GridViewExportOptions
                     {
                         Encoding = Encoding.UTF8,
                         ShowColumnHeaders = true,
@@ -127,7 +127,7 @@ namespace ActionPanel.GUI.Helpers
                         case ExportTypes.Csv:
                             // CSV gets its own options object with a semicolon delimiter,
                             // replacing the general options built above.
-                            exportOptions2 = new GridViewCsvExportOptions()
+                            exportOptions = new GridViewCsvExportOptions()
                                 {
                                     ColumnDelimiter = ";",
                                     ShowColumnHeaders = true,
@@ -137,17 +137,17 @@ namespace ActionPanel.GUI.Helpers
                             break;
 
                         case ExportTypes.Excel:
-                            exportOptions2.Format = ExportFormat.ExcelML;
+                            exportOptions.Format = ExportFormat.ExcelML;
                             break;
                         case ExportTypes.Html:
-                            exportOptions2.Format = ExportFormat.Html;
+                            exportOptions.Format = ExportFormat.Html;
                             break;
                         case ExportTypes.Text:
-                            exportOptions2.Format = ExportFormat.Text;
+                            exportOptions.Format = ExportFormat.Text;
                             break;
                     }
 
-                    gridView.Export(stream, exportOptions2);
+                    gridView.Export(stream, exportOptions);
                 }
             }
             finally
