@@ -70,13 +70,13 @@ namespace ActionPanel.GUI.Views
             // Ends the drag before the action check, so the drag state is cleared even when the
             // drop lands on no action.
             DragDropHelper.DragEnded.Invoke();
-            var acList = new List<IResourceItem>(DragDropHelper.GetItemList<IResourceItem>(
+            var computers = new List<IResourceItem>(DragDropHelper.GetItemList<IResourceItem>(
                 e.Data));
             // Fully qualified because System.Action is also in scope.
-            ActionPanel.Model.ActionManagement.Action act = (sender as TextBlock)?.Tag as ActionPanel.Model.ActionManagement.Action;
-            if (act == null)
+            ActionPanel.Model.ActionManagement.Action action = (sender as TextBlock)?.Tag as ActionPanel.Model.ActionManagement.Action;
+            if (action == null)
                 return;
-            ViewModel.LoadAction(act, acList);
+            ViewModel.LoadAction(action, computers);
         }
 
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
@@ -135,7 +135,7 @@ namespace ActionPanel.GUI.Views
 
         private void menuItemDetachPlugin_OnClick(object sender, RadRoutedEventArgs e)
         {
-            var contextMenu = ((FrameworkElement)(sender as RadMenuItem))?.Parent as RadContextMenu;
+            var contextMenu = (sender as RadMenuItem)?.Parent as RadContextMenu;
             if (contextMenu == null)
                 return;
 
@@ -144,7 +144,7 @@ namespace ActionPanel.GUI.Views
 
         private void closeAll_Click(object sender, RadRoutedEventArgs e)
         {
-            RadContextMenu menu = ((FrameworkElement)(sender as RadMenuItem))?.Parent as RadContextMenu;
+            RadContextMenu menu = (sender as RadMenuItem)?.Parent as RadContextMenu;
             if (menu == null)
                 return;
 
@@ -168,7 +168,7 @@ namespace ActionPanel.GUI.Views
             if (mi == null)
                 return;
 
-            var contextMenu = ((FrameworkElement)mi).Parent as RadContextMenu;
+            var contextMenu = mi.Parent as RadContextMenu;
             if (contextMenu == null)
                 return;
 
@@ -195,7 +195,7 @@ namespace ActionPanel.GUI.Views
             if (mi == null)
                 return;
 
-            var contextMenu = ((FrameworkElement)mi).Parent as RadContextMenu;
+            var contextMenu = mi.Parent as RadContextMenu;
             if (contextMenu == null)
                 return;
 
