@@ -20,7 +20,7 @@ namespace ActionPanel.GUI.Views.ControlPanelConfig
 		{
 			get
 			{
-				return cbComponent.Text;
+				return tbComponent.Text;
 			}
 		}
 
@@ -51,7 +51,7 @@ namespace ActionPanel.GUI.Views.ControlPanelConfig
 				this.Languages.Add(language);
 			}
 
-            cbComponent.Text = "ActionPanel";
+            tbComponent.Text = "ActionPanel";
 			cbLanguage.ItemsSource = Languages;
 			cbLanguage.SelectedIndex = 0;
 		}
@@ -234,7 +234,7 @@ namespace ActionPanel.GUI.Views.ControlPanelConfig
 
 		private void NewAssignmentDialog_OnLoaded(object sender, RoutedEventArgs e)
 		{
-			cbComponent.Focus();
+			tbComponent.Focus();
 		}
 	}
 }
