@@ -92,7 +92,7 @@ namespace ActionPanel.GUI.Views.Dialogs
             Close();
         }
 
-        private void editDialog_OnLoaded(object sender, RoutedEventArgs e)
+        private void MessageTextBox_OnLoaded(object sender, RoutedEventArgs e)
         {
             // Translation is deferred to Loaded so it uses the translator in force when the dialog
             // is shown.
