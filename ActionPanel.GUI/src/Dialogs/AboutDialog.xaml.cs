@@ -20,11 +20,11 @@ namespace ActionPanel.GUI.Dialogs
         private string m_license;
         private bool m_hasExpirationDate;
         private string m_loggedInUser;
-        private ILanguageTranslater m_languageTranslate;
+        private ILanguageTranslater m_languageTranslater;
 
         public AboutDialog(string applicationName, string webserviceVersion, string appVersionOnServer, LicenseInfo licenseInfo, string loggedInUser, ILanguageTranslater languageTranslater, bool adminMode)
         {
-            m_languageTranslate = languageTranslater;
+            m_languageTranslater = languageTranslater;
             m_webserviceVersion = webserviceVersion;
             m_appVersionOnServer = appVersionOnServer;
             // licenseInfo must not be null; every field is read from it before any check.
@@ -100,17 +100,17 @@ namespace ActionPanel.GUI.Dialogs
             // Captions are translated from their Tag, which holds the English source text, so
             // translating twice never feeds translated text back in. Without a translator the XAML
             // defaults stay.
-            if (m_languageTranslate != null)
+            if (m_languageTranslater != null)
             {
                 // Translate controls
-                tbWebServiceVersion.Text = m_languageTranslate.Translate(tbWebServiceVersion.Tag.ToString());
-                tbAppVersion.Text = m_languageTranslate.Translate(tbAppVersion.Tag.ToString());
-                tbAppVersionOnServer.Text = m_languageTranslate.Translate(tbAppVersionOnServer.Tag.ToString());
-                tbLoggedInUser.Text = m_languageTranslate.Translate(tbLoggedInUser.Tag.ToString());
-                tbLicense.Text = m_languageTranslate.Translate(tbLicense.Tag.ToString());
-                tbExpirationDate.Text = m_languageTranslate.Translate(tbExpirationDate.Tag.ToString());
-                tbDomainsCaption.Text = m_languageTranslate.Translate(tbDomainsCaption.Tag.ToString());
-                tbSiteCodesCaption.Text = m_languageTranslate.Translate(tbSiteCodesCaption.Tag.ToString());
+                tbWebServiceVersion.Text = m_languageTranslater.Translate(tbWebServiceVersion.Tag.ToString());
+                tbAppVersion.Text = m_languageTranslater.Translate(tbAppVersion.Tag.ToString());
+                tbAppVersionOnServer.Text = m_languageTranslater.Translate(tbAppVersionOnServer.Tag.ToString());
+                tbLoggedInUser.Text = m_languageTranslater.Translate(tbLoggedInUser.Tag.ToString());
+                tbLicense.Text = m_languageTranslater.Translate(tbLicense.Tag.ToString());
+                tbExpirationDate.Text = m_languageTranslater.Translate(tbExpirationDate.Tag.ToString());
+                tbDomainsCaption.Text = m_languageTranslater.Translate(tbDomainsCaption.Tag.ToString());
+                tbSiteCodesCaption.Text = m_languageTranslater.Translate(tbSiteCodesCaption.Tag.ToString());
             }
 
             tblLicense.Text = m_license;
