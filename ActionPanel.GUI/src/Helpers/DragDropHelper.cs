@@ -20,9 +20,7 @@ namespace ActionPanel.GUI.Helpers
             where T: class
         {
             var payload = DragDropPayloadManager.GetDataFromObject(payLoadData, "DraggedItem");
-            var itemtab = payload as T;
-
-            return itemtab != null;
+            return payload is T;
         }
 
         public static IEnumerable<T> GetItemList<T>(object payLoadData)
