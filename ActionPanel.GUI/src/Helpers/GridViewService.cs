@@ -31,9 +31,7 @@ namespace ActionPanel.GUI.Helpers
                 // again. A grid with no columns only gets footers switched on.
                 if (grid.Columns.Count > 0 && !grid.Columns[0].AggregateFunctions.Contains(typeof(CountFunction)))
                 {
-                    var containerFunctionCollection = grid.Columns[0].AggregateFunctions;
-                    var newContainerCount = new CountFunction() { Caption = caption, };
-                    containerFunctionCollection.Add(newContainerCount);
+                    grid.Columns[0].AggregateFunctions.Add(new CountFunction() { Caption = caption, });
                 }
             }
         }
