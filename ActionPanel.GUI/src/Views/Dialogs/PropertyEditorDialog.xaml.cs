@@ -66,7 +66,7 @@ namespace ActionPanel.GUI.Views.Dialogs
 
             // Owner must be set before the dialog is shown so that it opens centred on the main
             // window.
-            Owner = (ContentControl)Application.Current.MainWindow; // to center the owner
+            Owner = Application.Current.MainWindow; // to center the owner
             
             btnNext.ToolTip = languageTranslater.Translate("NEXT");
             btnPrevious.ToolTip = languageTranslater.Translate("PREVIOUS");
@@ -128,8 +128,7 @@ namespace ActionPanel.GUI.Views.Dialogs
             // text editor instead of the default single-line one.
             if (e.PropertyDefinition.SourceProperty.Name.ToUpper().Contains("DESCRIPTION"))
             {
-                var dataTemplate = FindResource("DescriptionEditorTemplate") as DataTemplate;
-                e.PropertyDefinition.EditorTemplate = dataTemplate;
+                e.PropertyDefinition.EditorTemplate = FindResource("DescriptionEditorTemplate") as DataTemplate;
             }
         }
         #endregion

@@ -13,7 +13,7 @@ namespace ActionPanel.GUI.Views.Dialogs
         {
             InitializeComponent();
             FolderBrowserControl.Initialize(dataAccess, languageTranslater);
-            Owner = (ContentControl)Application.Current.MainWindow;
+            Owner = Application.Current.MainWindow;
         }
 
         public void ShowDialog(string rootContainerName, string startFolderID = null)
