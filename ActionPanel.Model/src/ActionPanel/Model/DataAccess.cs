@@ -31,7 +31,7 @@ namespace ActionPanel.Model
     public class DataAccess : IDataAccess
     {
         public AppConfig AppConfig { get; }
-        private DataView _computerData;
+        private DataView m_computerDataView;
         private string m_adminGroup;
         private DynamicGridViewItemCollection<ComputerItem> m_cachedComputerItems;
         private List<UserItem> m_cachedUserItems;
@@ -304,7 +304,7 @@ namespace ActionPanel.Model
             return null;
         }
 
-        private void WriteEllapsedSeconds(RuntimeMethodHandle methodHandle, string position)
+        private void WriteElapsedSeconds(RuntimeMethodHandle methodHandle, string position)
         {
             var dblSec = m_stopwatch.ElapsedMilliseconds / 1000d;
             // The "##.##" format prints nothing before the point for values under one second; for
@@ -406,7 +406,7 @@ namespace ActionPanel.Model
             {
                 m_stopwatch = new Stopwatch();
                 m_stopwatch.Start();
-                WriteEllapsedSeconds(methodHandle, "New stopwatch: GetComputerData");
+                WriteElapsedSeconds(methodHandle, "New stopwatch: GetComputerData");
 
                 // "!!CACHE!!" returns the last built collection without a web call. It falls
                 // through to a normal load only when nothing is cached yet.
@@ -414,7 +414,7 @@ namespace ActionPanel.Model
                     return m_cachedComputerItems;
 
                 // load data
-                if ((_computerData == null || filterString == "!!REFRESH!!") || refresh)
+                if ((m_computerDataView == null || filterString == "!!REFRESH!!") || refresh)
                 {
                     // The refresh marker is turned into the match-all filter. Both the server
                     // query and the local filter then see "%".
@@ -422,7 +422,7 @@ namespace ActionPanel.Model
 
                     DataSet rawDataSet = WebService.GetComputerDataByFilterEx(filterString, UserCacheDisabled);
                     {
-                        WriteEllapsedSeconds(methodHandle, "GetComputerDataByFilterEx");
+                        WriteElapsedSeconds(methodHandle, "GetComputerDataByFilterEx");
                     }
 
                     if (rawDataSet == null)
@@ -455,13 +455,13 @@ namespace ActionPanel.Model
                         }
                     }
 
-                    var dtbl = new DataTable();
+                    var mergedTable = new DataTable();
                     foreach (var column in columnSchema)
-                        dtbl.Columns.Add(column.Key, column.Value);
+                        mergedTable.Columns.Add(column.Key, column.Value);
                     // ResourceID is the key used below to drop duplicate computers across tables.
                     // If it is absent, the lookup in the row loop throws and the general catch
                     // returns an empty list.
-                    dtbl.PrimaryKey = new DataColumn[] { dtbl.Columns["ResourceID"] };
+                    mergedTable.PrimaryKey = new DataColumn[] { mergedTable.Columns["ResourceID"] };
 
                     // create rows
                     if (rawDataSet.Tables[0].Columns.Count > 0)
@@ -472,10 +472,10 @@ namespace ActionPanel.Model
                             {
                                 // Only the first occurrence of a ResourceID is kept; later tables
                                 // cannot overwrite it.
-                                if (!dtbl.Rows.Contains(row["ResourceID"]))
+                                if (!mergedTable.Rows.Contains(row["ResourceID"]))
                                 {
-                                    var dataRow = dtbl.NewRow();
-                                    foreach (DataColumn col in dtbl.Columns)
+                                    var dataRow = mergedTable.NewRow();
+                                    foreach (DataColumn col in mergedTable.Columns)
                                     {
                                         if (row.Table.Columns.Contains(col.ColumnName))
                                         {
@@ -496,7 +496,7 @@ namespace ActionPanel.Model
                                             dataRow[col] = GetDefaultValue(col.DataType);
                                         }
                                     }
-                                    dtbl.Rows.Add(dataRow);
+                                    mergedTable.Rows.Add(dataRow);
                                 }
                             }
                         }
@@ -504,12 +504,12 @@ namespace ActionPanel.Model
 
                     // The merged table is cached as the unfiltered source for later calls that
                     // skip the web request.
-                    _computerData = new DataView(dtbl);
+                    m_computerDataView = new DataView(mergedTable);
                 }
 
                 // Filtering and trimming to AppConfig.MaxComputers happen on every call, including
                 // calls that reuse the cached view.
-                ComputerData = GetFilteredDataSet(_computerData, AppConfig.MaxComputers, filterString);
+                ComputerData = GetFilteredDataSet(m_computerDataView, AppConfig.MaxComputers, filterString);
 
                 if (ComputerData?.Tables.Count == 0)
                 {
