@@ -66,8 +66,8 @@ namespace ActionPanel.Model.LanguageManagement
                 Languages = new List<string>();
 
                 // Select all languages
-                var languageAssignmentQuery = @"SELECT [Name] FROM [TwoLetterISOLanguage]";
-                var dataSet                 = webService.GetDataSet(DatabaseConnections.ActionPanelDB, languageAssignmentQuery);
+                var languagesQuery          = @"SELECT [Name] FROM [TwoLetterISOLanguage]";
+                var dataSet                 = webService.GetDataSet(DatabaseConnections.ActionPanelDB, languagesQuery);
                 Languages.Add("Default");
 
                 for (var i = 0; i < dataSet.Tables[0].Rows.Count; i++)
@@ -120,7 +120,7 @@ namespace ActionPanel.Model.LanguageManagement
                 }
 
                 var languageDataSet   = webService.GetDataSet(DatabaseConnections.ActionPanelDB, query);
-                LanguageTranslate lt0 = null;
+                LanguageTranslate componentTranslate = null;
 
                 // Create and store translation to correct component
                 foreach (System.Data.DataRow row in languageDataSet.Tables[0].Rows) {
@@ -134,22 +134,22 @@ namespace ActionPanel.Model.LanguageManagement
                         value = row["en"].ToString();
 
                     if (!m_mapLanguageTranslate.ContainsKey(component)) {
-                        lt0 = new LanguageTranslate();
+                        componentTranslate = new LanguageTranslate();
 
                         // When a new component is created, copy the global translations into it
                         foreach (var globalLanguageKeyValue in globalLanguageSetup)
-                            if (!lt0.Translations.ContainsKey(globalLanguageKeyValue.Key))
-                                lt0.Translations.Add(globalLanguageKeyValue);
+                            if (!componentTranslate.Translations.ContainsKey(globalLanguageKeyValue.Key))
+                                componentTranslate.Translations.Add(globalLanguageKeyValue);
 
-                        lt0.MissingTranslation += LanguageTranslate_OnMissingTranslation;
-                        m_mapLanguageTranslate.Add(component, lt0);
+                        componentTranslate.MissingTranslation += LanguageTranslate_OnMissingTranslation;
+                        m_mapLanguageTranslate.Add(component, componentTranslate);
                     } else {
-                        lt0 = m_mapLanguageTranslate[component] as LanguageTranslate;
+                        componentTranslate = m_mapLanguageTranslate[component] as LanguageTranslate;
                     }
 
                     // Add the specific translation if it not already exists
-                    if (lt0 != null && !lt0.Translations.ContainsKey(row["KeyName"].ToString().ToUpper()))
-                        lt0.Translations.Add(row["KeyName"].ToString().ToUpper(), value);
+                    if (componentTranslate != null && !componentTranslate.Translations.ContainsKey(row["KeyName"].ToString().ToUpper()))
+                        componentTranslate.Translations.Add(row["KeyName"].ToString().ToUpper(), value);
                 }
             }
             catch (Exception ex)
