@@ -487,8 +487,7 @@ namespace ActionPanel.Model.ActionManagement
             newVariable.Component = e.PluginName;
             newVariable.Type = type;
             // A null default value is stored as an empty string.
-            string value = e.DefaultValue?.ToString() ?? "";
-            newVariable.Value = value;
+            newVariable.Value = e.DefaultValue?.ToString() ?? "";
             ApplicationVariables.Instance.CreateApplicationVariable(newVariable, true);
         }
 
@@ -530,15 +529,15 @@ namespace ActionPanel.Model.ActionManagement
         {
             bool valid = true;
             validationMessage = null;
-            var retValue = computerItems.ToArray();
+            var computers = computerItems.ToArray();
             if (action.SelectedComputer == ActionReference.eSelectedComputer.Single || action.SelectedComputer == ActionReference.eSelectedComputer.SingleWithPing)
             {
-                if (retValue.Length <= 0)
+                if (computers.Length <= 0)
                 {
                     validationMessage = m_languageTranslater.Translate("SELECT_ONE_COMPUTER", false);
                     valid = false;
                 }
-                if (retValue.Length > 1)
+                if (computers.Length > 1)
                 {
                     validationMessage = m_languageTranslater.Translate("SELECT_ONLY_ONE_COMPUTER", false);
                     valid = false;
@@ -546,7 +545,7 @@ namespace ActionPanel.Model.ActionManagement
             }
             else if (action.SelectedComputer == ActionReference.eSelectedComputer.Multiple)
             {
-                if (retValue.Length == 0)
+                if (computers.Length == 0)
                 {
                     validationMessage = m_languageTranslater.Translate("SELECT_AT_LEAST_ONE_COMPUTER", false);
                     valid = false;
@@ -596,13 +595,13 @@ namespace ActionPanel.Model.ActionManagement
         {
             // The value -1 is only a placeholder until the ping returns. Any exception becomes
             // InternalError, and every result other than Success counts as failed.
-            PingErrorCodes result = unchecked((PingErrorCodes)(-1));
+            PingErrorCodes result = PingErrorCodes.None;
             var stopwatch = Stopwatch.StartNew();
             try
             {
                 m_logging.LogEvent("Ping", "Ping started ...", "", FLibErrorLevels.Information);
                 // The ping runs on a worker thread, so the UI thread stays free while it waits.
-                result = (PingErrorCodes)await Task.Run(() => (PingErrorCodes)m_dataAccess.Ping(computerName));
+                result = await Task.Run(() => (PingErrorCodes)m_dataAccess.Ping(computerName));
                 stopwatch.Stop();
                 m_logging.LogEvent("Ping", string.Format("Ping ended after {0} ms.", stopwatch.ElapsedMilliseconds), "", FLibErrorLevels.Information);
                 stopwatch = null;
@@ -621,7 +620,7 @@ namespace ActionPanel.Model.ActionManagement
         /// </summary>
         private bool Ping(string computerName)
         {
-            PingErrorCodes result = unchecked((PingErrorCodes)(-1));
+            PingErrorCodes result = PingErrorCodes.None;
             var stopwatch = Stopwatch.StartNew();
             try
             {
@@ -724,15 +723,15 @@ namespace ActionPanel.Model.ActionManagement
             {
                 // create the xml and the schema
                 var schemaStr = Helper.GetFromResources("Resources.ControlPanelConfig.xsd");
-                XmlSchemaSet sc = new XmlSchemaSet();
-                sc.Add("", XmlReader.Create(new System.IO.StringReader(schemaStr)));
+                XmlSchemaSet schemaSet = new XmlSchemaSet();
+                schemaSet.Add("", XmlReader.Create(new System.IO.StringReader(schemaStr)));
 
-                XDocument indentDoc = XDocument.Load(XmlReader.Create(fileName));
-                indentDoc.Validate(sc, (sender, args) =>
+                XDocument importedDoc = XDocument.Load(XmlReader.Create(fileName));
+                importedDoc.Validate(schemaSet, (sender, args) =>
                 {
                     throw args.Exception;
                 });
-                ActionPanel.DataAccess.ApplicationVariables.SetApplicationVariable("ControlPanelConfig", indentDoc.ToString());
+                ActionPanel.DataAccess.ApplicationVariables.SetApplicationVariable("ControlPanelConfig", importedDoc.ToString());
                 LoadXMLConfigFile();
             }
             catch (Exception ex)
