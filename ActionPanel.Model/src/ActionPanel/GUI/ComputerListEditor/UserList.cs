@@ -85,9 +85,9 @@ namespace ActionPanel.GUI.ComputerListEditor
         /// </summary>
         public override bool Equals(object obj)
         {
-            var tmp = obj as UserList;
-            if (tmp == null) return false;
-            return Name.ToUpper().Equals(tmp.Name.ToUpper());
+            var other = obj as UserList;
+            if (other == null) return false;
+            return Name.ToUpper().Equals(other.Name.ToUpper());
         }
 
         /// <summary>
