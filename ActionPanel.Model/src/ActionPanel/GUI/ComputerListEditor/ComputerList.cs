@@ -245,7 +245,7 @@ namespace ActionPanel.GUI.ComputerListEditor
                 {
                     foreach (var item in Items)
                     {
-                        var comListItem = (ComputerListItem)item;
+                        ComputerListItem comListItem = item;
                         if (Convert.ToInt32(itemRow["ResourceID"].ToString()) != comListItem.ResourceID)
                             continue;
 
@@ -278,13 +278,13 @@ namespace ActionPanel.GUI.ComputerListEditor
         /// </summary>
         private DataSet GenerateComputerSet(bool saveItems)
         {
-            var table = new DataSet();
+            var dataSet = new DataSet();
 
-            var tbl = new DataTable();
-            tbl.Columns.Add("ResourceID", typeof(int));
-            tbl.Columns.Add("ItemID", typeof(int));
-            tbl.Columns.Add("Name", typeof(string));
-            tbl.Columns.Add("Action", typeof(string));
+            var changes = new DataTable();
+            changes.Columns.Add("ResourceID", typeof(int));
+            changes.Columns.Add("ItemID", typeof(int));
+            changes.Columns.Add("Name", typeof(string));
+            changes.Columns.Add("Action", typeof(string));
 
             if (saveItems)
             {
@@ -293,30 +293,30 @@ namespace ActionPanel.GUI.ComputerListEditor
 
                 foreach (var addedComputer in addedComputers)
                 {
-                    var row = tbl.NewRow();
+                    var row = changes.NewRow();
                     row["ResourceID"] = addedComputer.ResourceID;
                     row["ItemID"] = -1;
                     row["Name"] = addedComputer.Name;
                     row["Action"] = "ADD";
 
-                    tbl.Rows.Add(row);
+                    changes.Rows.Add(row);
                 }
 
                 foreach (var deleteComputer in deleteComputers)
                 {
-                    var row = tbl.NewRow();
+                    var row = changes.NewRow();
                     row["ResourceID"] = deleteComputer.ResourceID;
                     row["ItemID"] = deleteComputer.ID;
                     row["Name"] = deleteComputer.Name;
                     row["Action"] = "DELETE";
 
-                    tbl.Rows.Add(row);
+                    changes.Rows.Add(row);
                 }
             }
 
-            table.Tables.Add(tbl);
+            dataSet.Tables.Add(changes);
 
-            return table;
+            return dataSet;
         }
 
         public void Delete()
