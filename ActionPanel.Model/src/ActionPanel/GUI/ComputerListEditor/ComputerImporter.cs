@@ -39,7 +39,7 @@ namespace ActionPanel.GUI.ComputerListEditor
         /// </summary>
         protected void LoadComputersFromFile(string strFileName, out List<ComputerListItem> lstSelectedComputer, out string[] invalidItems)
         {
-            var curMB = MethodBase.GetCurrentMethod().MethodHandle;
+            var methodHandle = MethodBase.GetCurrentMethod().MethodHandle;
             lstSelectedComputer = new List<ComputerListItem>();
             invalidItems  = null;
             List<string> computers = new List<string>();
@@ -68,7 +68,7 @@ namespace ActionPanel.GUI.ComputerListEditor
             }
             catch (Exception e)
             {
-                m_logging.LogEvent(curMB, e.Message, e.StackTrace, PluginBase.Enums.FLibErrorLevels.Error);
+                m_logging.LogEvent(methodHandle, e.Message, e.StackTrace, PluginBase.Enums.FLibErrorLevels.Error);
                 return;
             }
         }
@@ -79,7 +79,7 @@ namespace ActionPanel.GUI.ComputerListEditor
         /// </summary>
         protected void LoadSelectedComputer(IEnumerable<string> computerList, out List<ComputerListItem> selectedComputers, out string[] invalidItems)
         {
-            var curMB = MethodBase.GetCurrentMethod().MethodHandle;
+            var methodHandle = MethodBase.GetCurrentMethod().MethodHandle;
             selectedComputers = new List<ComputerListItem>();
             invalidItems = null;
             try
@@ -112,7 +112,7 @@ namespace ActionPanel.GUI.ComputerListEditor
             }
             catch (Exception exc)
             {
-                m_logging.LogEvent(curMB, exc.Message, exc.StackTrace, PluginBase.Enums.FLibErrorLevels.Error);
+                m_logging.LogEvent(methodHandle, exc.Message, exc.StackTrace, PluginBase.Enums.FLibErrorLevels.Error);
                 return;
             }
         }
