@@ -130,14 +130,12 @@ namespace ActionPanel.Model.PluginManagement
             if (!LoadActionPlugIn(assemblyName, out var type))
                 throw new Exception("Error while loading plugin. Please check webservice log for further information.");
 
-            var actionPlugin = (IActionPlugin)Activator.CreateInstance(type);
-
-            return actionPlugin;
+            return (IActionPlugin)Activator.CreateInstance(type);
         }
 
-        private Type GetActionPanelPluginInterface(Assembly plugin, Type interfacType)
+        private Type GetActionPanelPluginInterface(Assembly plugin, Type interfaceType)
         {
-            return plugin.GetTypes().Where(interfacType.IsAssignableFrom).FirstOrDefault();
+            return plugin.GetTypes().Where(interfaceType.IsAssignableFrom).FirstOrDefault();
         }
 
         private void LogInfo(System.RuntimeMethodHandle MethodHandle, object[] Parameters, bool RetValue)
