@@ -138,7 +138,7 @@ namespace ActionPanel.Model.PluginManagement
                 var remotePluginVersionConfig = GetRemotePluginVersion(strAssembly);
                 if (remotePluginVersionConfig != null && ExistsLocal(strAssembly)) {
                     var localPluginVersionConfig = GetLocalPluginVersion(strAssembly);
-                    if (forceDownload || remotePluginVersionConfig.Version > localPluginVersionConfig.Version || ((bool?)AppConstants.Debug.IgnorePluginVersionConfig) == true) {
+                    if (forceDownload || remotePluginVersionConfig.Version > localPluginVersionConfig.Version || AppConstants.Debug.IgnorePluginVersionConfig == true) {
                         assembly = LoadAssembly(DataAccess.WebAccess.AssemblyPath.ToString(), strAssembly, out var version, true);
                         UpdatePluginVersion(strAssembly, version, DateTime.Now);
                     } else {
