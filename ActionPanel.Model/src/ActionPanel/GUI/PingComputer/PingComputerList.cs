@@ -76,7 +76,7 @@ namespace ActionPanel.GUI.PingComputer
             try
             {
                 // Einen Thread für jeden pingbaren Rechner, jedoch maximal "Anzahl der Threads frei zum starten des pings" 
-                int threads = Convert.ToInt32(m_maxThreads);
+                int threads = m_maxThreads;
 
                 // Erzeugen und starten der benötigten Threads
                 // ReSharper disable once RedundantAssignment
@@ -118,8 +118,7 @@ namespace ActionPanel.GUI.PingComputer
             // Event auslösen, falls jemand angemeldet ist:
             if ((StopPingCycleChanged != null))
             {
-                EventArgs e = new EventArgs();
-                StopPingCycleChanged(this, e);
+                StopPingCycleChanged(this, new EventArgs());
             }
         }
 
