@@ -1,4 +1,5 @@
 using ActionPanel.GUI.ComputerListEditor;
+using ActionPanel.PluginBase.Enums;
 using ActionPanel.PluginBase.Interfaces;
 
 namespace ActionPanel.GUI.PingComputer
@@ -34,7 +35,7 @@ namespace ActionPanel.GUI.PingComputer
             {
                 // Any exception is reported as result 1, so handlers always receive a result for
                 // every computer.
-                PingCompleted?.Invoke(new PingResult(Computer, 1));
+                PingCompleted?.Invoke(new PingResult(Computer, (int)PingErrorCodes.InternalError));
             }
         }
     }
