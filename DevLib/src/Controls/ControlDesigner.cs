@@ -22,8 +22,8 @@ namespace DevLib.Controls
     public class ControlDesigner : IControlDesigner
     {
         private System.Xml.XmlDocument m_xmlDocument;
-        private System.Xml.XmlAttribute[] m_tempXmlattributes;
-        private string m_tempXPath;
+        private System.Xml.XmlAttribute[] m_cachedAttributes;
+        private string m_cachedXPath;
 
         public IDictionary<string, string> LanguageAssignment { get; set; }
         public List<IDxmlControl> Controls { get; set; }
@@ -60,22 +60,22 @@ namespace DevLib.Controls
         {
             // Attributes of the last XPath are cached, so consecutive lookups on the same node
             // read the attribute list once; the cache is keyed only by the path string, so a new
-            // document with the same paths would reuse stale attributes unless m_tempXmlattributes
+            // document with the same paths would reuse stale attributes unless m_cachedAttributes
             // is reset.
-            if (!xPath.Equals(m_tempXPath) || m_tempXmlattributes == null)
+            if (!xPath.Equals(m_cachedXPath) || m_cachedAttributes == null)
             {
                 var xmlAttributeCollection = FLibXML.XMLGetAttributes(ref m_xmlDocument, xPath);
 
-                m_tempXmlattributes = new System.Xml.XmlAttribute[xmlAttributeCollection.Count];
-                xmlAttributeCollection.CopyTo(m_tempXmlattributes, 0);
+                m_cachedAttributes = new System.Xml.XmlAttribute[xmlAttributeCollection.Count];
+                xmlAttributeCollection.CopyTo(m_cachedAttributes, 0);
 
-                m_tempXPath = xPath;
+                m_cachedXPath = xPath;
             }
 
             // The attribute name is matched case-insensitively against the cached list, but the
             // value is then read through FLibXML with the name exactly as passed. A missing
             // attribute yields an empty string, never null.
-            return m_tempXmlattributes.Any(xmlAttribute => xmlAttribute.Name.ToUpper().Equals(attribute.ToUpper())) ? FLibXML.XMLNodeGetAttributeValue(ref m_xmlDocument, xPath, attribute) : string.Empty;
+            return m_cachedAttributes.Any(xmlAttribute => xmlAttribute.Name.ToUpper().Equals(attribute.ToUpper())) ? FLibXML.XMLNodeGetAttributeValue(ref m_xmlDocument, xPath, attribute) : string.Empty;
         }
 
         /// <summary>
@@ -90,17 +90,17 @@ namespace DevLib.Controls
                 m_xmlDocument = xmlDocument;
 
                 var xPath = "/Controls/Control";
-                var j = 1;
+                var controlIndex = 1;
                 // XPath positions are 1-based, so the loop starts at 1 and stops at the first
                 // missing index.
                 while (FLibXML.XMLNodeExist(ref m_xmlDocument,
-                    "/Controls/Control[" + j + "]"))
+                    "/Controls/Control[" + controlIndex + "]"))
                 {
                     try
                     {
                         // xPath is set before any parsing so the outer catch can log which Control
                         // element failed.
-                        xPath = "/Controls/Control[" + j + "]";
+                        xPath = "/Controls/Control[" + controlIndex + "]";
                         var typeStr = GetAttributeValue(xPath, "Type");
                         var name = GetAttributeValue(xPath, "Name");
                         var friendlyName = GetAttributeValue(xPath, "FriendlyName");
@@ -139,23 +139,23 @@ namespace DevLib.Controls
                             control = CreateControl(type, name, description, friendlyName, bIsEnabled, bIsVisible, bIsMandatory, bIsReadOnly, bIsInternal);
 
                         // Unsupported types yield null and are skipped; the finally block still
-                        // advances j, so the loop cannot stall.
+                        // advances controlIndex, so the loop cannot stall.
                         if (control == null)
                             continue;
 
                         Controls.Add(control);
 
-                        var tempPathItem = xPath + "/Items/Item";
-                        var i = 1;
-                        while (FLibXML.XMLNodeExist(ref m_xmlDocument, tempPathItem + "[" + i + "]"))
+                        var itemXPath = xPath + "/Items/Item";
+                        var itemIndex = 1;
+                        while (FLibXML.XMLNodeExist(ref m_xmlDocument, itemXPath + "[" + itemIndex + "]"))
                         {
                             try
                             {
-                                var itemName = GetAttributeValue($"{tempPathItem}[{i}]", "Name");
-                                var itemFriendlyName = GetAttributeValue($"{tempPathItem}[{i}]", "FriendlyName");
-                                var itemValue = GetAttributeValue($"{tempPathItem}[{i}]", "Value");
-                                var itemDefault = GetAttributeValue($"{tempPathItem}[{i}]", "IsDefault");
-                                var isEmpty = GetAttributeValue($"{tempPathItem}[{i}]", "IsEmpty");
+                                var itemName = GetAttributeValue($"{itemXPath}[{itemIndex}]", "Name");
+                                var itemFriendlyName = GetAttributeValue($"{itemXPath}[{itemIndex}]", "FriendlyName");
+                                var itemValue = GetAttributeValue($"{itemXPath}[{itemIndex}]", "Value");
+                                var itemDefault = GetAttributeValue($"{itemXPath}[{itemIndex}]", "IsDefault");
+                                var isEmpty = GetAttributeValue($"{itemXPath}[{itemIndex}]", "IsEmpty");
 
                                 bool bIsDefault = false;
                                 bool bIsEmpty = false;
@@ -182,29 +182,29 @@ namespace DevLib.Controls
                                 }
 
                                 // Using generic /Rules/Rule path for all elements
-                                var tempPathRule = $"{tempPathItem}[{i}]/Rule";
-                                if (!FLibXML.XMLNodeExist(ref m_xmlDocument, tempPathRule))
+                                var ruleXPath = $"{itemXPath}[{itemIndex}]/Rule";
+                                if (!FLibXML.XMLNodeExist(ref m_xmlDocument, ruleXPath))
                                 {
-                                    tempPathRule = $"{tempPathItem}[{i}]/Rules/Rule";
+                                    ruleXPath = $"{itemXPath}[{itemIndex}]/Rules/Rule";
                                 }
 
-                                var j2 = 1;
-                                while (FLibXML.XMLNodeExist(ref m_xmlDocument, tempPathRule + "[" + j2 + "]"))
+                                var ruleIndex = 1;
+                                while (FLibXML.XMLNodeExist(ref m_xmlDocument, ruleXPath + "[" + ruleIndex + "]"))
                                 {
                                     try
                                     {
-                                        var target = GetAttributeValue($"{tempPathRule}[{j2}]", "Target");
-                                        var targetItem = GetAttributeValue($"{tempPathRule}[{j2}]", "TargetItem");
-                                        var targetItemFiter = GetAttributeValue($"{tempPathRule}[{j2}]", "TargetItemFilter");
-                                        var actionStr = GetAttributeValue($"{tempPathRule}[{j2}]", "Action");
-                                        var processTypeStr = GetAttributeValue($"{tempPathRule}[{j2}]", "ProcessType");
+                                        var target = GetAttributeValue($"{ruleXPath}[{ruleIndex}]", "Target");
+                                        var targetItem = GetAttributeValue($"{ruleXPath}[{ruleIndex}]", "TargetItem");
+                                        var targetItemFilter = GetAttributeValue($"{ruleXPath}[{ruleIndex}]", "TargetItemFilter");
+                                        var actionStr = GetAttributeValue($"{ruleXPath}[{ruleIndex}]", "Action");
+                                        var processTypeStr = GetAttributeValue($"{ruleXPath}[{ruleIndex}]", "ProcessType");
 
                                         // Unparseable Action or ProcessType values silently become
                                         // the enum default instead of rejecting the rule.
                                         Enum.TryParse(actionStr, true, out XMLActions action);
                                         Enum.TryParse(processTypeStr, true, out XMLRuleProcessTypes processType);
 
-                                        AddRule(item, target, targetItem, targetItemFiter, action, processType);
+                                        AddRule(item, target, targetItem, targetItemFilter, action, processType);
                                     }
                                     catch (Exception)
                                     {
@@ -214,7 +214,7 @@ namespace DevLib.Controls
                                     {
                                         // Incremented in finally so a rule that throws is skipped
                                         // rather than retried forever.
-                                        j2++;
+                                        ruleIndex++;
                                     }
                                 }
                             }
@@ -224,7 +224,7 @@ namespace DevLib.Controls
                             }
                             finally
                             {
-                                i++;
+                                itemIndex++;
                             }
                         }
 
@@ -241,7 +241,7 @@ namespace DevLib.Controls
                     }
                     finally
                     {
-                        j++;
+                        controlIndex++;
                     }
                 }
             }
@@ -269,8 +269,7 @@ namespace DevLib.Controls
 
             if (item is XMLItem xmlItem && rule != null)
             {
-                var p = rule;
-                xmlItem.Rules.Add(p);
+                xmlItem.Rules.Add(rule);
             }
         }
 
