@@ -84,8 +84,7 @@ namespace DevLib.Controls
                 // Returns only the first logical child of the host, or null when it has none.
                 foreach (object c in LogicalTreeHelper.GetChildren(Host))
                 {
-                    var view = c as UIElement;
-                    return view;
+                    return c as UIElement;
                 }
                 return null;
             }
@@ -118,7 +117,7 @@ namespace DevLib.Controls
             ItemList.KeyDown += ItemList_KeyDown;
 
             // Selects all text on focus, so typing replaces it.
-            AddHandler(GotFocusEvent, new RoutedEventHandler((e, o) => SelectAll()));
+            AddHandler(GotFocusEvent, new RoutedEventHandler((sender, args) => SelectAll()));
         }
 
         /// <summary>
@@ -296,17 +295,17 @@ namespace DevLib.Controls
         }
 
         /// <summary>
-        /// Lookups the specified path.
+        /// Returns the items that start with prefix.
         /// </summary>
-        /// <param name="path">The path.</param>
+        /// <param name="prefix">The prefix.</param>
         /// <returns></returns>
-        private string[] Lookup(string path)
+        private string[] Lookup(string prefix)
         {
             try
             {
                 // Case-insensitive prefix match under the current culture; a null collection or
                 // item throws and yields no suggestions.
-                return AutoCompletionItems.Where(item => item.StartsWith(path, StringComparison.CurrentCultureIgnoreCase)).ToArray();
+                return AutoCompletionItems.Where(item => item.StartsWith(prefix, StringComparison.CurrentCultureIgnoreCase)).ToArray();
             }
             catch (Exception)
             {
