@@ -82,12 +82,12 @@ namespace DevLib.Controls
                 return;
             }
 
-            Regex reg = new Regex(regexFilter);
-            foreach (XMLItem temp in m_xmlItemsCopy)
+            Regex filterRegex = new Regex(regexFilter);
+            foreach (XMLItem item in m_xmlItemsCopy)
             {
-                if (reg.IsMatch(temp.Name))
+                if (filterRegex.IsMatch(item.Name))
                 {
-                    m_xmlItems.Add(temp);
+                    m_xmlItems.Add(item);
                 }
             }
         }
