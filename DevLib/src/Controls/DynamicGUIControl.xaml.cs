@@ -118,9 +118,9 @@ namespace DevLib.Controls
                     AddControl(control as UIElement);
                 }
 
-                System.Windows.Controls.RowDefinition row1Definition = new System.Windows.Controls.RowDefinition();
-                row1Definition.Height = new GridLength(1, GridUnitType.Star);
-                mainGrid.RowDefinitions.Add(row1Definition);
+                System.Windows.Controls.RowDefinition fillRowDefinition = new System.Windows.Controls.RowDefinition();
+                fillRowDefinition.Height = new GridLength(1, GridUnitType.Star);
+                mainGrid.RowDefinitions.Add(fillRowDefinition);
 
             }
             catch (Exception ex)
