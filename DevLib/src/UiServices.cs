@@ -32,7 +32,7 @@ namespace DevLib
                 {
                     // This constructor starts the timer; at ApplicationIdle priority it ticks only
                     // after pending dispatcher work finishes, and the tick ends the busy state.
-                    var dt = new DispatcherTimer(
+                    new DispatcherTimer(
                         TimeSpan.FromSeconds(0),
                         DispatcherPriority.ApplicationIdle,
                         dispatcherTimer_Tick,
