@@ -154,12 +154,12 @@ public class MainViewModel : ViewModelBase
 
 	public IEnumerable<DxmlControlBase> TextBoxItems => Items.Where(item => item.Type == XMLControlTypes.TextBox);
 
-	public IEnumerable<DxmlControlBase> ComboBoxBoxItems => Items.Where(item => item.Type == XMLControlTypes.ComboBox);
+	public IEnumerable<DxmlControlBase> ComboBoxItems => Items.Where(item => item.Type == XMLControlTypes.ComboBox);
 
 	/// <summary>
 	/// The controls a rule can name as its target: the text boxes and the combo boxes.
 	/// </summary>
-	public IEnumerable<DxmlControlBase> TargetControls => TextBoxItems.Concat(ComboBoxBoxItems);
+	public IEnumerable<DxmlControlBase> TargetControls => TextBoxItems.Concat(ComboBoxItems);
 
 	public Visibility ItemsVisibility => SelectedControl?.GetType() == typeof(DxmlComboBox) ? Visibility.Visible : Visibility.Collapsed;
 
@@ -323,7 +323,7 @@ public class MainViewModel : ViewModelBase
 		{
 			RaisePropertyChanged(() => Items);
 			RaisePropertyChanged(() => TextBoxItems);
-			RaisePropertyChanged(() => ComboBoxBoxItems);
+			RaisePropertyChanged(() => ComboBoxItems);
 			RaisePropertyChanged(() => TargetControls);
 		};
 	}
@@ -492,11 +492,11 @@ public class MainViewModel : ViewModelBase
 		if (OpenFileDialogService.ShowDialog())
 		{
 			var xml = File.ReadAllText(OpenFileDialogService.File.GetFullName());
-			var xmlElement = new XmlDocument();
-			xmlElement.LoadXml(xml);
+			var xmlDocument = new XmlDocument();
+			xmlDocument.LoadXml(xml);
 
 			var designer = new Model.ControlDesigner(new Logging());
-			designer.GenerateXMLControls(xmlElement);
+			designer.GenerateXMLControls(xmlDocument);
 
 			var controls = designer.Controls;
 			// The existing controls are replaced only when the designer produced a list. A null
@@ -608,11 +608,11 @@ public class MainViewModel : ViewModelBase
 
 			// The preview always uses the same fixed temp file name, so each test run overwrites
 			// the previous file.
-			var p = Path.Combine(Path.GetTempPath(), "dynamic_gui_editor_temp.dxml");
-			await File.WriteAllTextAsync(p, xml, Encoding.Unicode);
+			var tempFilePath = Path.Combine(Path.GetTempPath(), "dynamic_gui_editor_temp.dxml");
+			await File.WriteAllTextAsync(tempFilePath, xml, Encoding.Unicode);
 
 			// The relative exe path is resolved against the current working directory.
-			Process.Start(new ProcessStartInfo("DynamicTestGui\\DynamicTestGui.exe", $"\"{p}\"")
+			Process.Start(new ProcessStartInfo("DynamicTestGui\\DynamicTestGui.exe", $"\"{tempFilePath}\"")
 			{
 				WindowStyle = ProcessWindowStyle.Normal
 			});
