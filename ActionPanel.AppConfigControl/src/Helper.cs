@@ -23,15 +23,15 @@ namespace ActionPanel.AppConfigControl
 	{
 		public static XElement SettingToXElement(this IControlSetting setting)
 		{
-			XElement xelement = new XElement("setting");
-			xelement.Add(new XAttribute("name", setting.Name));
-			xelement.Add(new XAttribute("type", setting.Type.ToString()));
-			XElement xelement2 = new XElement("value");
+			XElement settingElement = new XElement("setting");
+			settingElement.Add(new XAttribute("name", setting.Name));
+			settingElement.Add(new XAttribute("type", setting.Type.ToString()));
+			XElement valueElement = new XElement("value");
 			// GetValue() is called without a null check, so a setting whose value is null throws
 			// here rather than writing an empty element.
-			xelement2.Value = setting.GetValue().ToString();
-			xelement.Add(xelement2);
-			return xelement;
+			valueElement.Value = setting.GetValue().ToString();
+			settingElement.Add(valueElement);
+			return settingElement;
 		}
 
 		/// <summary>
