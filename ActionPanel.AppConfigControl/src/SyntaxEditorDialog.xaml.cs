@@ -60,19 +60,19 @@ namespace ActionPanel.AppConfigControl
 			this.m_completionSession.CanCommitWithoutPopup = true;
 			this.m_completionSession.MatchOptions = CompletionMatchOptions.IsCaseInsensitive;
 			this.m_completionSession.CanFilterUnmatchedItems = true;
-			string[] array;
+			string[] words;
 			using (Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("ActionPanel.AppConfigControl.Languages.SqlWords.txt"))
 			{
 				using (StreamReader streamReader = new StreamReader(manifestResourceStream))
 				{
 					// The word list is split on CRLF only. An LF-only resource would load as one
 					// long item, and a trailing line break adds an empty item.
-					array = Regex.Split(streamReader.ReadToEnd(), "\r\n");
+					words = Regex.Split(streamReader.ReadToEnd(), "\r\n");
 				}
 			}
-			foreach (string text in array)
+			foreach (string word in words)
 			{
-				this.m_completionSession.Items.Add(new CompletionItem(text, null, null));
+				this.m_completionSession.Items.Add(new CompletionItem(word, null, null));
 			}
 			// Hyphen and underscore count as word characters, so typing them keeps the session
 			// open and filtering instead of committing.
@@ -99,7 +99,7 @@ namespace ActionPanel.AppConfigControl
 			return result;
 		}
 
-		private void syntaxEditorQuery_OnInitialized(object sender, EventArgs eventArgs)
+		private void SyntaxEditor_OnLoaded(object sender, EventArgs eventArgs)
 		{
 		}
 
@@ -166,7 +166,7 @@ namespace ActionPanel.AppConfigControl
 
 		private void btnCancel_OnClick(object sender, RoutedEventArgs e)
 		{
-			base.DialogResult = new bool?(false);
+			base.DialogResult = false;
 			base.Close();
 		}
 
@@ -175,7 +175,7 @@ namespace ActionPanel.AppConfigControl
 			// The value is written back only here. Cancel and closing the window leave the setting
 			// untouched.
 			this.m_controlSetting.Value = this.SyntaxEditor.Text;
-			base.DialogResult = new bool?(true);
+			base.DialogResult = true;
 			base.Close();
 		}
 
