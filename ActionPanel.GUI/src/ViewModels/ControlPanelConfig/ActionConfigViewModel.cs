@@ -110,14 +110,7 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
 
                 // A caption equal to the name switches on caption locking, so later name edits
                 // carry over to the caption; a differing caption switches it off.
-                if (CurrentName == CurrentCaption)
-                {
-                    IsCaptionReadOnly = true;
-                }
-                else
-                {
-                    IsCaptionReadOnly = false;
-                }
+                IsCaptionReadOnly = CurrentName == CurrentCaption;
 
                 OnPropertyChanged(nameof(CurrentAction));
                 OnPropertyChanged(nameof(CurrentName));

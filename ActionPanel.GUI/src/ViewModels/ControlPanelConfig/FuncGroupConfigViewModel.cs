@@ -31,14 +31,7 @@ namespace ActionPanel.GUI.ViewModels.ControlPanelConfig
             set
             {
                 m_currentFunctionGroup = value;
-                if (CurrentName == CurrentCaption)
-                {
-                    IsCaptionReadOnly = true;
-                }
-                else
-                {
-                    IsCaptionReadOnly = false;
-                }
+                IsCaptionReadOnly = CurrentName == CurrentCaption;
 
                 OnPropertyChanged("CurrentFunctionGroup");
                 OnPropertyChanged("CurrentName");

@@ -87,7 +87,8 @@ namespace ActionPanel.GUI.PingComputer
                 // before the next one starts.
                 for (var start = 0; threads > 0 && start < m_computers.Count; start += threads)
                 {
-                    for (var i = 0; i < threads && start + i < m_computers.Count; i++)
+                    var count = Math.Min(threads, m_computers.Count - start);
+                    for (var i = 0; i < count; i++)
                     {
                         doPing[i] = new DoPing(m_computers[start + i], m_dataAccess);
                         doPing[i].PingCompleted += (result) =>
@@ -101,7 +102,7 @@ namespace ActionPanel.GUI.PingComputer
                         managedThreads[i].Start();
                     }
 
-                    for (var i = 0; i < threads && start + i < m_computers.Count; i++)
+                    for (var i = 0; i < count; i++)
                     {
                         managedThreads[i].Join();
                     }
