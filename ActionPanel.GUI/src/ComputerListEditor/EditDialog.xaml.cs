@@ -88,10 +88,6 @@ namespace ActionPanel.GUI.ComputerListEditor
         // If OK-Button clicked
         private void btnOK_Click(object sender, RoutedEventArgs e)
         {
-            // Setting DialogResult closes a modal window at once, before the validation below can
-            // keep it open.
-            DialogResult = true;
-
             var args = new ValidationEventArgs(m_tag);
             args.Name = tbName.Text;
             args.IsValid = true;
@@ -109,7 +105,9 @@ namespace ActionPanel.GUI.ComputerListEditor
                 }
             }
 
+            // DialogResult is set only after the validation, as setting it closes a modal window.
             // DialogClosed fires only after the window has closed, with the text the user entered.
+            DialogResult = true;
             Close();
             if (DialogClosed != null)
             {
