@@ -551,8 +551,15 @@ public class MainViewModel : ViewModelBase
 			return;
 		}
 
-		var content = Serialize(Items);
-		await m_dataService.SaveDb(SelectedComponent.Name, SelectedInstance.Name, SelectedVariable, content);
+		try
+		{
+			var content = Serialize(Items);
+			await m_dataService.SaveDb(SelectedComponent.Name, SelectedInstance.Name, SelectedVariable, content);
+		}
+		catch (Exception ex)
+		{
+			MessageBox.Show(ex.Message, "Dynamic GUI Editor", MessageBoxButton.OK, MessageBoxImage.Error);
+		}
 	}
 
 	private async void OnOpenDb()
@@ -575,12 +582,19 @@ public class MainViewModel : ViewModelBase
 			return;
 		}
 
-		var controls = await m_dataService.GetControls(SelectedComponent.Name, SelectedVariable, SelectedInstance.Name);
-		
-		// The database result replaces all current controls. The clear happens after the await, so
-		// the old controls stay visible while the load runs.
-		DxmlControls.Instance.Clear();
-		controls.ForEach(item => DxmlControls.Instance.Add((DxmlControlBase)item));
+		try
+		{
+			var controls = await m_dataService.GetControls(SelectedComponent.Name, SelectedVariable, SelectedInstance.Name);
+
+			// The database result replaces all current controls. The clear happens after the await,
+			// so the old controls stay visible while the load runs, and stay after a failed load.
+			DxmlControls.Instance.Clear();
+			controls.ForEach(item => DxmlControls.Instance.Add((DxmlControlBase)item));
+		}
+		catch (Exception ex)
+		{
+			MessageBox.Show(ex.Message, "Dynamic GUI Editor", MessageBoxButton.OK, MessageBoxImage.Error);
+		}
 	}
 
 	private void OnRemove()
