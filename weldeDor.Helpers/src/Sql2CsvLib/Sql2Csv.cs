@@ -137,7 +137,7 @@ namespace weldeDor.Helpers.Sql2CsvLib
         private string GetFileName(DataRow row, string keyColumn = "")
         {
             if(string.IsNullOrWhiteSpace(CsvFileName)) throw new Exception("Missing Configuration: CsvFileName");
-            string filename = CsvFileName;
+            string filename = CsvTargetDirectory == null ? Path.GetFileName(CsvFileName) : CsvFileName;
             char[] invalidChars = Path.GetInvalidFileNameChars();
             DateTime now = DateTime.Now;
 
@@ -156,10 +156,11 @@ namespace weldeDor.Helpers.Sql2CsvLib
                 // a substitution.
                 filename = Regex.Replace(filename, replaceColumn, row[col].ToString(), RegexOptions.IgnoreCase);
             }
-            // Path separators count as invalid here, so CsvFileName must hold only a name; the
-            // folder comes from CsvTargetDirectory.
+            // Path separators count as invalid here and become '_'; the folder comes from
+            // CsvTargetDirectory, else from the folder part of CsvFileName, as the share write
+            // expects.
             filename = new string((from c in filename select invalidChars.Contains(c) ? '_' : c).ToArray());
-            string fullName = Path.Combine(CsvTargetDirectory ?? String.Empty, filename);
+            string fullName = Path.Combine(CsvTargetDirectory ?? Path.GetDirectoryName(CsvFileName), filename);
             CsvLastFullName = fullName;
             return fullName;
         }
