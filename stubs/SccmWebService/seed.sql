@@ -43,6 +43,7 @@ INSERT INTO TwoLetterISOLanguage (Name) VALUES ('en'), ('de');
 INSERT INTO LanguageAssignment (Component, KeyName, en, de) VALUES
     ('Global', 'OK', 'OK', 'OK'),
     ('Global', 'CANCEL', 'Cancel', 'Abbrechen'),
+    ('Global', 'HELP', 'Help', NULL),
     ('ActionPanel', 'CLIENT', 'Client', 'Client'),
     ('ActionPanel', 'ADMINISTRATION', 'Administration', 'Verwaltung'),
     ('ActionPanel', 'CONTEXT', 'Context', 'Kontext'),

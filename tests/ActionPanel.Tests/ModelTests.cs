@@ -118,6 +118,8 @@ namespace ActionPanel.Tests
 
                 Assert.Equal("de", LanguageTranslationFactory.CurrentLanguage);
                 Assert.Equal("Abbrechen", translater.Translate("cancel"));
+                // A global key without a German text: in English.
+                Assert.Equal("Help", translater.Translate("HELP"));
                 Assert.Equal("Verwaltung", translater.Translate("Administration"));
                 // Stored as Ping_Failed_Message without a German text: found upper-cased, in English.
                 Assert.Equal("Ping of {0} failed.", translater.Translate("PING_FAILED_MESSAGE"));

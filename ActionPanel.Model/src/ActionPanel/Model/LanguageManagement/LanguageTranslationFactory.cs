@@ -115,6 +115,8 @@ namespace ActionPanel.Model.LanguageManagement
                 foreach (System.Data.DataRow row in globalDataSet.Tables[0].Rows) {
                     var key   = row["KeyName"].ToString().ToUpper();
                     var value = row[currentLanguage].ToString();
+                    if (value == string.Empty)
+                        value = row["en"].ToString();
                     if (!globalLanguageSetup.ContainsKey(key))
                         globalLanguageSetup.Add(key, value);
                 }
