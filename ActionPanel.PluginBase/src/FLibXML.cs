@@ -466,8 +466,8 @@ namespace ActionPanel.PluginBase
     }
 
     /// <summary>
-    /// Removes only the first match. The child is looked up as xPath + "/" + xNodeName, evaluated
-    /// from the parent node.
+    /// Removes only the first match. The child is looked up as xNodeName, evaluated from the
+    /// parent node.
     /// </summary>
     public static bool XMLNodeDelete(ref XmlDocument xDoc, string xPath, string xNodeName)
     {
@@ -478,7 +478,7 @@ namespace ActionPanel.PluginBase
         try
         {
           parentNode = xDoc.SelectSingleNode(xPath);
-          childNode = parentNode.SelectSingleNode(xPath + "/" + xNodeName);
+          childNode = parentNode.SelectSingleNode(xNodeName);
           if (parentNode == null || childNode == null) return false;
         }
         catch

@@ -81,7 +81,7 @@ namespace ActionPanel.Tests
         }
 
         [Fact]
-        public void FLibXML_AddsNodeWithEscapedEqualsAndReadsItBack()
+        public void FLibXML_AddsNodeWithEscapedEqualsReadsItBackAndDeletesIt()
         {
             XmlDocument doc = FLibXML.XMLDocumentNew("Actions");
 
@@ -92,6 +92,9 @@ namespace ActionPanel.Tests
             Assert.True(FLibXML.XMLNodeExist(ref doc, "/Actions/Action[@Argument='/filter=all']"));
             Assert.False(FLibXML.XMLNodeExist(ref doc, "/Actions/Missing"));
             Assert.Equal("Start", FLibXML.XMLNodeGetInnerText(ref doc, "/Actions/Action"));
+            // The parent given by a relative path, the child by its name below it.
+            Assert.True(FLibXML.XMLNodeDelete(ref doc, "Actions", "Action"));
+            Assert.False(FLibXML.XMLNodeExist(ref doc, "/Actions/Action"));
         }
     }
 }
